@@ -1,0 +1,85 @@
+using Android.OS;
+using Android.Runtime;
+using Android.Views;
+using BabyNameGenerator.Core;
+using BabyNameGenerator.Core.ViewModels;
+using CheeseBind;
+using MvvmCross.Binding.BindingContext;
+using MvvmCross.DroidX.RecyclerView;
+
+namespace BabyNameGenerator.Droid.Views
+{
+    [Register("FavoriteFragment")]
+    [MvvmCross.Platforms.Android.Presenters.Attributes.MvxTabLayoutPresentation(TabLayoutResourceId = Resource.Id.tabs, ViewPagerResourceId = Resource.Id.viewpager, FragmentHostViewType = typeof(MainActivity))]
+    [MvvmCross.Platforms.Android.Presenters.Attributes.MvxTabLayoutPresentation(TabLayoutResourceId = Resource.Id.tabs, ViewPagerResourceId = Resource.Id.viewpager, ActivityHostViewModelType = typeof(MainViewModel))]
+    public class FavoriteFragment : BaseFragment<FavoriteViewModel>
+    {
+        [BindView(Resource.Id.recyclerView)] MvxRecyclerView recyclerView;
+
+        protected override int FragmentId { get { return Resource.Layout.fragment_favorite; } }
+
+        public override View OnCreateView(LayoutInflater inflater, ViewGroup container, Bundle savedInstanceState)
+        {
+            HasOptionsMenu = true;
+            var view = base.OnCreateView(inflater, container, savedInstanceState);
+
+            OptimizeRecyclerView(recyclerView);
+
+            return view;
+        }
+
+        /// <summary>
+        /// Adds the sort options to the toolbar.
+        /// </summary>
+        public override void OnCreateOptionsMenu(IMenu menu, MenuInflater inflater)
+        {
+            inflater.Inflate(Resource.Menu.sort_menu, menu);
+            base.OnCreateOptionsMenu(menu, inflater);
+        }
+
+        /// <summary>
+        /// Each menu entry stores the chosen order in settings before SortNames runs, so the order
+        /// survives restarts and SortNames sees the new choice.
+        /// </summary>
+        public override bool OnOptionsItemSelected(IMenuItem item)
+        {
+            switch (item.ItemId)
+            {
+                case Resource.Id.sortNameAZ:
+                    SettingsService.SelectedSortType = SortType.NameAZ;
+                    ViewModel.SortNames();
+                    return true;
+                case Resource.Id.sortNameZA:
+                    SettingsService.SelectedSortType = SortType.NameZA;
+                    ViewModel.SortNames();
+                    return true;
+                case Resource.Id.sortGenderFM:
+                    SettingsService.SelectedSortType = SortType.GenderFM;
+                    ViewModel.SortNames();
+                    return true;
+                case Resource.Id.sortGenderMF:
+                    SettingsService.SelectedSortType = SortType.GenderMF;
+                    ViewModel.SortNames();
+                    return true;
+                default:
+                    return base.OnOptionsItemSelected(item);
+            }
+        }
+
+        public override bool UserVisibleHint
+        {
+            get => base.UserVisibleHint;
+            set
+            {
+                base.UserVisibleHint = value;
+                // Unlike GeneratorFragment this does not check Activity for null, so a call before
+                // attach throws.
+                if (value)
+                {
+                    (Activity as MainActivity).SetToolbar(GetTranslation(LanguageKey.favorites), false);
+                    (Activity as MainActivity).bottomNavigation.SelectedItemId = Resource.Id.navigation_favorite;
+                }
+            }
+        }
+    }
+}

@@ -73,18 +73,18 @@ namespace BabyNameGenerator.Service
             try
             {
                 if (!await billing.ConnectAsync(true))
-                    return PurchaseResult.ReportProblem;
+                    return PurchaseResult.ServiceUnavailable;
 
                 var purchase = await billing.PurchaseAsync(PRODUCT_ID, ItemType.InAppPurchase, null, null, null);
                 if (purchase != null && purchase.State == PurchaseState.Purchased)
                 {
                     var result = false;
                     // A null IsAcknowledged skips finalizing, leaving result false, so the call
-                    // then reports PurchaseError.
+                    // then reports GeneralError.
                     if (purchase.IsAcknowledged != null && !purchase.IsAcknowledged.Value)
                     {
                         // First throws if the store returns no entry for this transaction; the
-                        // general catch then turns that into PurchaseError.
+                        // general catch then turns that into GeneralError.
                         result = (await billing.FinalizePurchaseAsync(purchase.TransactionIdentifier)
                             .ConfigureAwait(false))
                             .First(t => t.Item1 == purchase.TransactionIdentifier).Item2;
@@ -99,7 +99,7 @@ namespace BabyNameGenerator.Service
                         }
                     }
 
-                    return result ? PurchaseResult.Success : PurchaseResult.PurchaseError;
+                    return result ? PurchaseResult.Purchased : PurchaseResult.GeneralError;
                 }
             }
             catch (InAppBillingPurchaseException purchaseExc)
@@ -107,16 +107,16 @@ namespace BabyNameGenerator.Service
                 _logger.LogError(purchaseExc, "");
 
                 // Store errors map to distinct results; any error not listed falls back to
-                // PurchaseError.
+                // GeneralError.
                 switch (purchaseExc.PurchaseError)
                 {
-                    case PurchaseError.BillingUnavailable: return PurchaseResult.BillingIssue;
-                    case PurchaseError.UserCancelled: return PurchaseResult.Cancelled;
+                    case PurchaseError.BillingUnavailable: return PurchaseResult.BillingUnavailable;
+                    case PurchaseError.UserCancelled: return PurchaseResult.UserCancelled;
                     case PurchaseError.AppStoreUnavailable: return PurchaseResult.AppStoreUnavailable;
-                    case PurchaseError.PaymentNotAllowed: return PurchaseResult.PaymentsDisabled;
+                    case PurchaseError.PaymentNotAllowed: return PurchaseResult.PaymentNotAllowed;
                     case PurchaseError.PaymentInvalid: return PurchaseResult.PaymentInvalid;
-                    case PurchaseError.ServiceUnavailable: return PurchaseResult.ReportProblem;
-                    default: return PurchaseResult.PurchaseError;
+                    case PurchaseError.ServiceUnavailable: return PurchaseResult.ServiceUnavailable;
+                    default: return PurchaseResult.GeneralError;
                 }
             }
             catch (Exception ex)
@@ -130,7 +130,7 @@ namespace BabyNameGenerator.Service
 
             // Reached after a general exception or when the purchase is null or not in the
             // Purchased state.
-            return PurchaseResult.PurchaseError;
+            return PurchaseResult.GeneralError;
         }
     }
 }

@@ -106,7 +106,7 @@ public abstract class BaseViewModel : MvxNavigationViewModel
         logger.LogTrace(TAG + ".CopyName");
         if (helperService.CopyText(name))
         {
-            popupService.ShowToast($"{GetTranslation(LanguageKey.LabelCopy)} '{name}' {GetTranslation(LanguageKey.LabelCopiedToTheClipboard)}");
+            popupService.ShowToast($"{GetTranslation(LanguageKey.TheName)} '{name}' {GetTranslation(LanguageKey.HasBeenCopiedToTheClipboard)}");
         }
     }
 
@@ -118,7 +118,7 @@ public abstract class BaseViewModel : MvxNavigationViewModel
     {
         logger.LogTrace(TAG + ".ShowConnectionErrorPopup");
         if (helperService.IsConnected) return;
-        ShowPopup(GetTranslation(LanguageKey.LabelConnectionErrorTitle), GetTranslation(LanguageKey.LabelConnectionErrorMessage), GetTranslation(LanguageKey.LabelConnectionErrorButton), () =>
+        ShowPopup(GetTranslation(LanguageKey.NoNetworkConnection), GetTranslation(LanguageKey.TheApplicationRequiresNetworkConnection), GetTranslation(LanguageKey.Continue), () =>
         {
             if (!helperService.IsConnected)
             {
@@ -149,7 +149,7 @@ public abstract class BaseViewModel : MvxNavigationViewModel
         // allows the next from 10:04 UTC.
         if (SettingsService.LastInterstitialDisplayDate.AddMinutes(4) <= DateTime.UtcNow)
         {
-            loaderService.ShowLoading(GetTranslation(LanguageKey.LabelCloseAd));
+            loaderService.ShowLoading(GetTranslation(LanguageKey.LoadingAd));
             ShowAdEvent?.Invoke(this, EventArgs.Empty);
             return true;
         }

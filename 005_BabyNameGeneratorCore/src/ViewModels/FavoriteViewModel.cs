@@ -127,10 +127,10 @@ public class FavoriteViewModel : BaseViewModel
     /// </summary>
     private List<RadioModel> DefaultSortOptions => new List<RadioModel>()
     {
-        new(GetTranslation(LanguageKey.LabelSortAsc), (int) SortType.Asc, SettingsService.SelectedSortType == SortType.Asc),
-        new(GetTranslation(LanguageKey.LabelSortDesc), (int) SortType.Desc, SettingsService.SelectedSortType == SortType.Desc),
-        new(GetTranslation(LanguageKey.LabelSortFromOldestToNewest), (int) SortType.FromOldestToNewest, SettingsService.SelectedSortType == SortType.FromOldestToNewest),
-        new(GetTranslation(LanguageKey.LabelSortFromNewestToOldest), (int) SortType.FromNewestToOldest, SettingsService.SelectedSortType == SortType.FromNewestToOldest),
+        new(GetTranslation(LanguageKey.NameAZ), (int) SortType.NameAsc, SettingsService.SelectedSortType == SortType.NameAsc),
+        new(GetTranslation(LanguageKey.NameZA), (int) SortType.NameDesc, SettingsService.SelectedSortType == SortType.NameDesc),
+        new(GetTranslation(LanguageKey.DateUp), (int) SortType.DateAsc, SettingsService.SelectedSortType == SortType.DateAsc),
+        new(GetTranslation(LanguageKey.DateDown), (int) SortType.DateDesc, SettingsService.SelectedSortType == SortType.DateDesc),
     };
 
     /// <summary>
@@ -143,16 +143,16 @@ public class FavoriteViewModel : BaseViewModel
 
         switch (SettingsService.SelectedSortType)
         {
-            case SortType.Asc:
+            case SortType.NameAsc:
                 Favorites = new MvxObservableCollection<FavoriteModel>(Favorites.OrderBy(x => x.Name));
                 break;
-            case SortType.Desc:
+            case SortType.NameDesc:
                 Favorites = new MvxObservableCollection<FavoriteModel>(Favorites.OrderByDescending(x => x.Name));
                 break;
-            case SortType.FromOldestToNewest:
+            case SortType.DateAsc:
                 Favorites = new MvxObservableCollection<FavoriteModel>(Favorites.OrderBy(x => x.Entity.Date));
                 break;
-            case SortType.FromNewestToOldest:
+            case SortType.DateDesc:
                 Favorites = new MvxObservableCollection<FavoriteModel>(Favorites.OrderByDescending(x => x.Entity.Date));
                 break;
         }
@@ -161,7 +161,7 @@ public class FavoriteViewModel : BaseViewModel
     public void ShowSortOptions()
     {
         logger.LogTrace(TAG + ".ShowSortOptions");
-        popupService.ShowRadioGroupPopup(GetTranslation(LanguageKey.LabelSort), sortOptions, () =>
+        popupService.ShowRadioGroupPopup(GetTranslation(LanguageKey.Sort), sortOptions, () =>
         {
             // Assumes one option is selected; with none, FirstOrDefault returns null and reading
             // Value throws.
@@ -214,7 +214,7 @@ public class FavoriteViewModel : BaseViewModel
         catch (Exception e)
         {
             logger.LogError(e, "");
-            ShowToast(GetTranslation(LanguageKey.LabelErrorMessage));
+            ShowToast(GetTranslation(LanguageKey.Error));
         }
 
         loaderService.HideLoading();

@@ -471,13 +471,13 @@ namespace BabyNameGenerator.Core.ViewModels
                             messenger.Publish(new AddFavoriteMessage(this, Result.Entity, SettingsService.SelectedCountry));
                         }
 
-                        ShowToast(GetTranslation(favoriteDb == null ? LanguageKey.AddedInFavorites : LanguageKey.RemovedFromFavorites));
+                        ShowToast(GetTranslation(favoriteDb == null ? LanguageKey.AddedToFavorites : LanguageKey.RemovedFromFavorites));
                     }
                     catch (Exception e)
                     {
                         logger.LogError(e, "");
 
-                        ShowToast(GetTranslation(LanguageKey.SomethingWentWrong));
+                        ShowToast(GetTranslation(LanguageKey.Error));
                     }
                 });
 
@@ -507,7 +507,7 @@ namespace BabyNameGenerator.Core.ViewModels
                     {
                         logger.LogError(e, "");
 
-                        ShowToast(GetTranslation(LanguageKey.SomethingWentWrong));
+                        ShowToast(GetTranslation(LanguageKey.Error));
                     }
                 });
 
@@ -535,7 +535,7 @@ namespace BabyNameGenerator.Core.ViewModels
                     {
                         logger.LogError(e, "");
 
-                        ShowToast(GetTranslation(LanguageKey.SomethingWentWrong));
+                        ShowToast(GetTranslation(LanguageKey.Error));
                     }
                 });
 

@@ -86,37 +86,37 @@ public class SelectCountryViewModel(ILoggerFactory logProvider, IMvxNavigationSe
         var country = !string.IsNullOrEmpty(SettingsService.SelectedCountry) ? SettingsService.SelectedCountry.ToLower() : SettingsService.CurrentCountry.ToLower();
 
         allCountries = [
-            new CountryModel("ic_flag_ch", "CH", GetTranslation(LanguageKey.CH), country == "ch"),
-            new CountryModel("ic_flag_cz", "CZ", GetTranslation(LanguageKey.CZ), country == "cz"),
-            new CountryModel("ic_flag_de", "DE", GetTranslation(LanguageKey.DE), country == "de"),
-            new CountryModel("ic_flag_at", "AT", GetTranslation(LanguageKey.AT), country == "at"),
-            new CountryModel("ic_flag_au", "AU", GetTranslation(LanguageKey.AU), country == "au"),
-            new CountryModel("ic_flag_ca", "CA", GetTranslation(LanguageKey.CA), country == "ca"),
-            new CountryModel("ic_flag_in", "IN", GetTranslation(LanguageKey.IN), country == "in"),
-            new CountryModel("ic_flag_sg", "SG", GetTranslation(LanguageKey.SG), country == "sg"),
-            new CountryModel("ic_flag_gb", "GB", GetTranslation(LanguageKey.GB), country == "gb"),
-            new CountryModel("ic_flag_us", "US", GetTranslation(LanguageKey.US), country == "us"),
-            new CountryModel("ic_flag_za", "ZA", GetTranslation(LanguageKey.ZA), country == "za"),
+            new CountryModel("ic_flag_ch", "CH", GetTranslation(LanguageKey.Switzerland), country == "ch"),
+            new CountryModel("ic_flag_cz", "CZ", GetTranslation(LanguageKey.CzechRepublic), country == "cz"),
+            new CountryModel("ic_flag_de", "DE", GetTranslation(LanguageKey.Germany), country == "de"),
+            new CountryModel("ic_flag_at", "AT", GetTranslation(LanguageKey.Austria), country == "at"),
+            new CountryModel("ic_flag_au", "AU", GetTranslation(LanguageKey.Australia), country == "au"),
+            new CountryModel("ic_flag_ca", "CA", GetTranslation(LanguageKey.Canada), country == "ca"),
+            new CountryModel("ic_flag_in", "IN", GetTranslation(LanguageKey.India), country == "in"),
+            new CountryModel("ic_flag_sg", "SG", GetTranslation(LanguageKey.Singapore), country == "sg"),
+            new CountryModel("ic_flag_gb", "GB", GetTranslation(LanguageKey.UnitedKingdom), country == "gb"),
+            new CountryModel("ic_flag_us", "US", GetTranslation(LanguageKey.UnitedStates), country == "us"),
+            new CountryModel("ic_flag_za", "ZA", GetTranslation(LanguageKey.SouthAfrica), country == "za"),
 
-            new CountryModel("ic_flag_es", "ES", GetTranslation(LanguageKey.ES), country == "es"),
-            new CountryModel("ic_flag_mx", "MX", GetTranslation(LanguageKey.MX), country == "mx"),
-            new CountryModel("ic_flag_pr", "PR", GetTranslation(LanguageKey.PR), country == "pr"),
-            new CountryModel("ic_flag_fi", "FI", GetTranslation(LanguageKey.FI), country == "fi"),
-            new CountryModel("ic_flag_fr", "FR", GetTranslation(LanguageKey.FR), country == "fr"),
-            new CountryModel("ic_flag_it", "IT", GetTranslation(LanguageKey.IT), country == "it"),
-            new CountryModel("ic_flag_jp", "JP", GetTranslation(LanguageKey.JP), country == "jp"),
-            new CountryModel("ic_flag_kr", "KR", GetTranslation(LanguageKey.KR), country == "kr"),
-            new CountryModel("ic_flag_nl", "NL", GetTranslation(LanguageKey.NL), country == "nl"),
-            new CountryModel("ic_flag_pl", "PL", GetTranslation(LanguageKey.PL), country == "pl"),
-            new CountryModel("ic_flag_pt", "PT", GetTranslation(LanguageKey.PT), country == "pt"),
-            new CountryModel("ic_flag_br", "BR", GetTranslation(LanguageKey.BR), country == "br"),
-            new CountryModel("ic_flag_ru", "RU", GetTranslation(LanguageKey.RU), country == "ru"),
-            new CountryModel("ic_flag_sk", "SK", GetTranslation(LanguageKey.SK), country == "sk"),
-            new CountryModel("ic_flag_se", "SE", GetTranslation(LanguageKey.SE), country == "se"),
-            new CountryModel("ic_flag_tr", "TR", GetTranslation(LanguageKey.TR), country == "tr"),
-            new CountryModel("ic_flag_cn", "CN", GetTranslation(LanguageKey.CN), country == "cn"),
-            new CountryModel("ic_flag_hk", "HK", GetTranslation(LanguageKey.HK), country == "hk"),
-            new CountryModel("ic_flag_tw", "TW", GetTranslation(LanguageKey.TW), country == "tw")
+            new CountryModel("ic_flag_es", "ES", GetTranslation(LanguageKey.Spain), country == "es"),
+            new CountryModel("ic_flag_mx", "MX", GetTranslation(LanguageKey.Mexico), country == "mx"),
+            new CountryModel("ic_flag_pr", "PR", GetTranslation(LanguageKey.PuertoRico), country == "pr"),
+            new CountryModel("ic_flag_fi", "FI", GetTranslation(LanguageKey.Finland), country == "fi"),
+            new CountryModel("ic_flag_fr", "FR", GetTranslation(LanguageKey.France), country == "fr"),
+            new CountryModel("ic_flag_it", "IT", GetTranslation(LanguageKey.Italy), country == "it"),
+            new CountryModel("ic_flag_jp", "JP", GetTranslation(LanguageKey.Japan), country == "jp"),
+            new CountryModel("ic_flag_kr", "KR", GetTranslation(LanguageKey.Korea), country == "kr"),
+            new CountryModel("ic_flag_nl", "NL", GetTranslation(LanguageKey.Netherlands), country == "nl"),
+            new CountryModel("ic_flag_pl", "PL", GetTranslation(LanguageKey.Poland), country == "pl"),
+            new CountryModel("ic_flag_pt", "PT", GetTranslation(LanguageKey.Portugal), country == "pt"),
+            new CountryModel("ic_flag_br", "BR", GetTranslation(LanguageKey.Brazil), country == "br"),
+            new CountryModel("ic_flag_ru", "RU", GetTranslation(LanguageKey.Russia), country == "ru"),
+            new CountryModel("ic_flag_sk", "SK", GetTranslation(LanguageKey.Slovakia), country == "sk"),
+            new CountryModel("ic_flag_se", "SE", GetTranslation(LanguageKey.Sweden), country == "se"),
+            new CountryModel("ic_flag_tr", "TR", GetTranslation(LanguageKey.Turkey), country == "tr"),
+            new CountryModel("ic_flag_cn", "CN", GetTranslation(LanguageKey.China), country == "cn"),
+            new CountryModel("ic_flag_hk", "HK", GetTranslation(LanguageKey.HongKong), country == "hk"),
+            new CountryModel("ic_flag_tw", "TW", GetTranslation(LanguageKey.Taiwan), country == "tw")
         ];
 
         // Sorted by translated display name, so the order follows the UI language.
@@ -155,7 +155,7 @@ public class SelectCountryViewModel(ILoggerFactory logProvider, IMvxNavigationSe
 
         if (selectedCountry == null)
         {
-            ShowToast($"{GetTranslation(LanguageKey.CountrySelectNotFilled)}");
+            ShowToast($"{GetTranslation(LanguageKey.SelectCountryToContinue)}");
             
             return;
         }
@@ -166,7 +166,7 @@ public class SelectCountryViewModel(ILoggerFactory logProvider, IMvxNavigationSe
 
         await Task.Run(async () =>
         {
-            using (loaderService.Loading(GetTranslation(LanguageKey.LoaderPleaseWait)))
+            using (loaderService.Loading(GetTranslation(LanguageKey.Loading)))
             {
                 try
                 {
@@ -206,7 +206,7 @@ public class SelectCountryViewModel(ILoggerFactory logProvider, IMvxNavigationSe
                     }
                     else
                     {
-                        ShowToast(LanguageKey.CommonTextError);
+                        ShowToast(LanguageKey.Error);
                     }
                 }
                 catch (Exception ex)
@@ -234,8 +234,8 @@ public class SelectCountryViewModel(ILoggerFactory logProvider, IMvxNavigationSe
     /// The caption depends on IsFromSettings, which is set in SpecificPrepare.
     /// </summary>
     public string ButtonText => !IsFromSettings 
-        ? GetTranslation(LanguageKey.CountryTitle) 
-        : GetTranslation(LanguageKey.SelectCountryApply);
+        ? GetTranslation(LanguageKey.Continue) 
+        : GetTranslation(LanguageKey.Save);
 
     #endregion
 }

@@ -62,7 +62,7 @@ namespace BabyNameGenerator.Core.ViewModels
                // means OK only closes the popup.
                popupService.ShowPopup(GetTranslation(LanguageKey.AppName), "\r\n" +
                                       GetTranslation(LanguageKey.Version) + ": " +
-                                      helperService.VersionName, GetTranslation(LanguageKey.LblOk), () => { }, null);
+                                      helperService.VersionName, GetTranslation(LanguageKey.Ok), () => { }, null);
            }));
 
         public IMvxCommand ContactCommand => _contactCommand
@@ -91,7 +91,7 @@ namespace BabyNameGenerator.Core.ViewModels
                     // can also turn ads back on.
                     SettingsService.IsDisabledAds = await billingService.CheckIsPurchased();
 
-                    ShowToast(GetTranslation(SettingsService.IsDisabledAds ? LanguageKey.RestoredPurchase : LanguageKey.NotRestoredPurchase));
+                    ShowToast(GetTranslation(SettingsService.IsDisabledAds ? LanguageKey.PurchaseHasBeenRestored : LanguageKey.PurchaseCouldNotBeRestored));
 
                     if (SettingsService.IsDisabledAds)
                     {
@@ -106,7 +106,7 @@ namespace BabyNameGenerator.Core.ViewModels
             _removeAdsCommand ?? (_removeAdsCommand = new MvxAsyncCommand(async () =>
             {
                 logger.LogTrace(TAG + ".RemoveAdsCommand");
-                using (loaderService.Loading(GetTranslation(LanguageKey.WaitingForPurchase)))
+                using (loaderService.Loading(GetTranslation(LanguageKey.RemovingAds)))
                 {
                     var purchaseResult = await billingService.PurchaseItem();
 

@@ -28,6 +28,8 @@ public class App : MvxApplication
         // Initialize dependencies
         Mvx.IoCProvider.RegisterSingleton<IMvxTextProvider>(new MvxResxTextProvider(AppResources.ResourceManager));
         Mvx.IoCProvider.RegisterSingleton(() => UserDialogs.Instance);
+        Mvx.IoCProvider.LazyConstructAndRegisterSingleton<IBillingService, BillingService>();
+        RegisterCustomAppStart<AppStart>();
 
         // Resolving here depends on the "Service" registration above having run first; the
         // repositories below share this one connection.

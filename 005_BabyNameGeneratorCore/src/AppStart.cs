@@ -1,5 +1,6 @@
 using System.Threading.Tasks;
 using MvvmCross.Navigation;
+using BabyNameGenerator.Service;
 using MvvmCross.ViewModels;
 using BabyNameGenerator.Core.ViewModels;
 

@@ -1,6 +1,7 @@
 using System;
 using MvvmCross;
 using MvvmCross.Navigation;
+using BabyNameGenerator.Service;
 using BabyNameGenerator.Core.Services;
 using BabyNameGenerator.Core.ViewModels;
 

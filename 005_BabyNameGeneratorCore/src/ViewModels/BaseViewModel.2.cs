@@ -9,7 +9,7 @@ namespace BabyNameGenerator.Core.ViewModels;
 /// <summary>
 /// Adds a typed navigation parameter; TParameter must be a class so a null can mean "none passed".
 /// </summary>
-public abstract class BaseViewModel<TParameter> : BaseViewModel, IMvxViewModel<TParameter> where TParameter : class
+public abstract partial class BaseViewModel<TParameter> : BaseViewModel, IMvxViewModel<TParameter> where TParameter : class
 
 {
     private TParameter _parameter;

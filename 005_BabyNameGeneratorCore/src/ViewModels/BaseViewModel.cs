@@ -20,7 +20,7 @@ namespace BabyNameGenerator.Core.ViewModels;
 /// Base for all screens: resolves shared services from the IoC container rather than from
 /// constructor parameters, so those services must be registered before any view model is built.
 /// </summary>
-public abstract class BaseViewModel : MvxNavigationViewModel
+public abstract partial class BaseViewModel : MvxNavigationViewModel
 {
     private readonly IMvxTextProvider _textProvider;
     public readonly ILogger logger;
@@ -174,7 +174,7 @@ public abstract class BaseViewModel : MvxNavigationViewModel
         }
         catch (Exception e)
         {
-            Log.LogError(TAG, e.Message);
+            logger.LogError(TAG, e.Message);
             return new List<string>();
         }
     }

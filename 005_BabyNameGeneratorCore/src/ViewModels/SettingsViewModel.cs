@@ -114,31 +114,31 @@ namespace BabyNameGenerator.Core.ViewModels
                     {
                         // Success returns straight away, so the restart check below never runs
                         // after a fresh purchase in this call.
-                        case PurchaseResult.Success:
-                            Log.LogDebug(TAG, "Purchased");
+                        case PurchaseResult.Purchased:
+                            logger.LogDebug(TAG, "Purchased");
                             SettingsService.IsDisabledAds = true;
-                            ShowToast(LanguageKey.PurchaseSuccessful, true);
+                            ShowToast(LanguageKey.Purchased, true);
                             return;
-                        case PurchaseResult.UserCanceled:
-                            ShowToast(LanguageKey.PurchaseCanceled, true);
+                        case PurchaseResult.UserCancelled:
+                            ShowToast(LanguageKey.UserCancelled, true);
                             break;
-                        case PurchaseResult.AlreadyPurchased:
-                            ShowToast(LanguageKey.ItemAlreadyPurchase, true);
+                        case PurchaseResult.PaymentNotAllowed:
+                            ShowToast(LanguageKey.PaymentNotAllowed, true);
                             break;
-                        case PurchaseResult.ItemUnavailable:
-                            ShowToast(LanguageKey.ItemUnavailable, true);
+                        case PurchaseResult.BillingUnavailable:
+                            ShowToast(LanguageKey.BillingUnavailable, true);
                             break;
-                        case PurchaseResult.Failure:
-                            ShowToast(LanguageKey.ErrorPurchasingItem, true);
+                        case PurchaseResult.GeneralError:
+                            ShowToast(LanguageKey.GeneralError, true);
                             break;
-                        case PurchaseResult.FailedToConnect:
-                            ShowToast(LanguageKey.ErrorConnectingToItem, true);
+                        case PurchaseResult.AppStoreUnavailable:
+                            ShowToast(LanguageKey.AppStoreUnavailable, true);
                             break;
-                        case PurchaseResult.DeveloperError:
-                            ShowToast(LanguageKey.PurchaseDeveloperError, true);
+                        case PurchaseResult.PaymentInvalid:
+                            ShowToast(LanguageKey.PaymentInvalid, true);
                             break;
                         case PurchaseResult.ServiceUnavailable:
-                            ShowToast(LanguageKey.PurchaseServiceUnavailable, true);
+                            ShowToast(LanguageKey.ServiceUnavailable, true);
                             break;
                     }
 

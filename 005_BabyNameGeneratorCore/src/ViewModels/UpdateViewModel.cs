@@ -72,7 +72,7 @@ namespace BabyNameGenerator.Core.ViewModels
                       }
                       else
                       {
-                          ShowToast(LanguageKey.MissingNameDatabase);
+                          ShowToast(LanguageKey.Error);
                       }
 
                   }
@@ -94,7 +94,7 @@ namespace BabyNameGenerator.Core.ViewModels
 
             if (!helperService.IsConnected)
             {
-                ShowPopup(GetTranslation(LanguageKey.NoInternetConnection),GetTranslation(LanguageKey.UpdateInfo), GetTranslation(LanguageKey.TryAgain), async () =>
+                ShowPopup(GetTranslation(LanguageKey.NoNetworkConnection),GetTranslation(LanguageKey.TheApplicationRequiresNetworkConnection), GetTranslation(LanguageKey.Continue), async () =>
                 {
                     if (!helperService.IsConnected)
                     {
@@ -141,7 +141,7 @@ namespace BabyNameGenerator.Core.ViewModels
         /// </summary>
         private async Task ValidatePurchase()
         {
-            Log.LogTrace(TAG + ".ValidatePurchase");
+            logger.LogTrace(TAG + ".ValidatePurchase");
             try
             {
                 if (!SettingsService.IsPurchaseValidated)
@@ -160,7 +160,7 @@ namespace BabyNameGenerator.Core.ViewModels
             }
             catch (Exception error)
             {
-                Log.LogError(error,"");
+                logger.LogError(error,"");
             }
         }
     }

@@ -31,9 +31,13 @@ public class TestSetup : MvxSetup<App>
     {
         var setup = new TestSetup();
         setup.Initialize();
-        // App.Initialize creates the tables without being awaited.
-        while ((await setup.Database.Connection.GetTableInfoAsync("Ratings")).Count == 0)
+        // App.Initialize creates the tables without being awaited; a start that never creates them
+        // fails here instead of hanging.
+        for (var wait = 0; (await setup.Database.Connection.GetTableInfoAsync("Ratings")).Count == 0; wait++)
+        {
+            Assert.True(wait < 500, "App.Initialize did not create the tables");
             await Task.Delay(10);
+        }
         Mvx.IoCProvider.Resolve<IMvxNavigationService>().DidNavigate += (_, e) => setup.Shown.Add(e.ViewModel);
         await Mvx.IoCProvider.Resolve<IMvxAppStart>().StartAsync();
         return setup;
@@ -70,12 +74,11 @@ public class TestPopupService : IPopupService
 
 public class TestHelperService : IHelperService
 {
-    public string Copied;
     public string VersionName => "1.0";
     public bool IsConnected => true;
     public void ShowMarket() { }
     public void SendMail(string email, string subject) { }
-    public bool CopyText(string text) { Copied = text; return true; }
+    public bool CopyText(string text) => true;
 }
 
 public class TestLoaderService : ILoaderService

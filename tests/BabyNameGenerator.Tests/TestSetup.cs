@@ -1,5 +1,6 @@
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Core.Services;
+using BabyNameGenerator.Core.ViewModels;
 using BabyNameGenerator.Model;
 using BabyNameGenerator.Service;
 using MvvmCross;
@@ -23,31 +24,87 @@ public class TestSetup : MvxSetup<App>
 {
     public readonly TestPopupService Popups = new();
     public readonly TestDatabaseService Database = new();
+    public readonly TestHelperService Helper = new();
     public readonly List<IMvxViewModel> Shown = new();
 
-    public IMvxViewModel Current => Shown.Last();
+    public IMvxViewModel Current { get { lock (Shown) return Shown.Last(); } }
 
-    public static async Task<TestSetup> Start()
+    /// <summary>
+    /// Runs the setup and, unless told not to, the app start that the launcher's splash screen runs.
+    /// </summary>
+    public static async Task<TestSetup> Start(bool appStart = true)
     {
         var setup = new TestSetup();
         setup.Initialize();
         // App.Initialize creates the tables without being awaited; a start that never creates them
         // fails here instead of hanging.
-        for (var wait = 0; (await setup.Database.Connection.GetTableInfoAsync("Ratings")).Count == 0; wait++)
+        await Until(async () => (await setup.Database.Connection.GetTableInfoAsync("Ratings")).Count > 0);
+        Mvx.IoCProvider.Resolve<IMvxNavigationService>().DidNavigate += (_, e) => { lock (setup.Shown) setup.Shown.Add(e.ViewModel); };
+        if (appStart)
+            await Mvx.IoCProvider.Resolve<IMvxAppStart>().StartAsync();
+        return setup;
+    }
+
+    /// <summary>
+    /// Starts as the launcher's UpdateActivity does once no app update or ad holds it: it opens
+    /// UpdateViewModel and runs StartUpdate, which moves on to the next screen.
+    /// </summary>
+    public static async Task<TestSetup> Launch()
+    {
+        var app = await Start(appStart: false);
+        await Mvx.IoCProvider.Resolve<IMvxNavigationService>().Navigate<UpdateViewModel>();
+        ((UpdateViewModel)app.Current).StartUpdate();
+        await Until(() => app.Current is not UpdateViewModel);
+        return app;
+    }
+
+    /// <summary>
+    /// Launches with consent and a country stored, so FR's names are loaded, then creates the main
+    /// view and its tabs as MainActivity and its fragments do.
+    /// </summary>
+    public static async Task<TestSetup> LaunchMain()
+    {
+        SettingsService.IsPrivacyConfirmed = true;
+        SettingsService.SelectedCountry = "FR";
+        SettingsService.Version = 0;
+        SettingsService.SelectedTags = [.. Enum.GetValues<NameType>()];
+        var app = await Launch();
+        var main = Assert.IsType<MainViewModel>(app.Current);
+        main.ViewCreated();
+        await main.ShowInitialViewModelsCommand.ExecuteAsync();
+        return app;
+    }
+
+    /// <summary>
+    /// The last shown view model of the type, with its view created.
+    /// </summary>
+    public T Open<T>() where T : BaseViewModel
+    {
+        T viewModel;
+        lock (Shown) viewModel = Shown.OfType<T>().Last();
+        viewModel.ViewCreated();
+        return viewModel;
+    }
+
+    public static Task Until(Func<bool> done) => Until(() => Task.FromResult(done()));
+
+    /// <summary>
+    /// Waits for work that the app starts without awaiting; fails after about 5 s.
+    /// </summary>
+    public static async Task Until(Func<Task<bool>> done)
+    {
+        for (var wait = 0; !await done(); wait++)
         {
-            Assert.True(wait < 500, "App.Initialize did not create the tables");
+            Assert.True(wait < 500, "the app did not get there in time");
             await Task.Delay(10);
         }
-        Mvx.IoCProvider.Resolve<IMvxNavigationService>().DidNavigate += (_, e) => setup.Shown.Add(e.ViewModel);
-        await Mvx.IoCProvider.Resolve<IMvxAppStart>().StartAsync();
-        return setup;
     }
 
     protected override void InitializeFirstChance(IMvxIoCProvider iocProvider)
     {
         iocProvider.RegisterSingleton<IDatabaseService>(Database);
         iocProvider.RegisterSingleton<IPopupService>(Popups);
-        iocProvider.RegisterSingleton<IHelperService>(new TestHelperService());
+        iocProvider.RegisterSingleton<IHelperService>(Helper);
         iocProvider.RegisterSingleton<ILoaderService>(new TestLoaderService());
         iocProvider.RegisterSingleton<IFirebaseAnalyticsService>(new TestAnalyticsService());
     }
@@ -63,21 +120,35 @@ public class TestPopupService : IPopupService
 {
     public readonly List<string> Toasts = new();
     public readonly List<string> Popups = new();
+    public List<RadioModel> Options;
+    /// <summary>
+    /// The first button, or Save, of the last popup.
+    /// </summary>
+    public Action Confirm;
 
     public void ShowPopup(string title, string content, string firstButtonText, Action firstButtonAction,
-        string secondButtonText = null, Action secondButtonAction = null, bool isCancelable = true) => Popups.Add(title);
+        string secondButtonText = null, Action secondButtonAction = null, bool isCancelable = true)
+    {
+        Popups.Add(title);
+        Confirm = firstButtonAction;
+    }
     public void ShowToast(string message, bool isLongToastLength = false) => Toasts.Add(message);
     public void ShowSnackBar(object view, string message, int lengthIndefinite, string actionText = "", Action action = null) => Toasts.Add(message);
     public void ShowCheckBoxPopup(string title, List<CheckBoxModel> items, Action actionSave, Action actionCancel) => Popups.Add(title);
-    public void ShowRadioGroupPopup(string title, List<RadioModel> items, Action actionSave, Action actionCancel) => Popups.Add(title);
+    public void ShowRadioGroupPopup(string title, List<RadioModel> items, Action actionSave, Action actionCancel)
+    {
+        Popups.Add(title);
+        (Options, Confirm) = (items, actionSave);
+    }
 }
 
 public class TestHelperService : IHelperService
 {
     public string VersionName => "1.0";
-    public bool IsConnected => true;
-    public void ShowMarket() { }
-    public void SendMail(string email, string subject) { }
+    public bool IsConnected { get; set; } = true;
+    public readonly List<string> Opened = new();
+    public void ShowMarket() => Opened.Add("market");
+    public void SendMail(string email, string subject) => Opened.Add(email);
     public bool CopyText(string text) => true;
 }
 

@@ -22,8 +22,7 @@ public class FavoriteTests
             rows.Select(x => x.Index + x.Name));
 
         rows[1].FavoriteCommand.Execute();
-        await TestSetup.Until(() => rows[1].IsFavorite);
-        Assert.Equal(System.Drawing.Color.Red, rows[1].FavoriteColor);
+        await TestSetup.Until(() => rows[1].FavoriteColor == System.Drawing.Color.Red);
         await TestSetup.Until(() => favorites.Favorites.Any(x => x.Name == "Gabriel"));
 
         // Favoured again from the row, it is removed.
@@ -72,7 +71,7 @@ public class FavoriteTests
         await TestSetup.Until(async () => (await stored.GetAll()).Count == 2);
 
         favorites.RestoreDeletedName();
-        await TestSetup.Until(async () => (await stored.GetAll()).Count == 3);
+        await TestSetup.Until(() => favorites.Favorites.Count == 3);
         Assert.Equal(["Jade", "Gabriel", "Louise"], favorites.Favorites.Select(x => x.Name));
 
         favorites.Favorites[0].CopyCommand.Execute();

@@ -40,8 +40,8 @@ public class GeneratorTests
         generator.FavoriteCommand.Execute();
         var stored = Mvx.IoCProvider.Resolve<IFavoriteRepository>();
         await TestSetup.Until(async () => await stored.Get(card.Entity.Id) != null);
-        await TestSetup.Until(() => favorites.Favorites.Any(x => x.Name == card.Name));
-        Assert.Equal(1, rates.Last());
+        await TestSetup.Until(() => favorites.Favorites.Any(x => x.Name == card.Name) && rates.Count == 3);
+        Assert.Equal(1, rates[2]);
         Assert.Contains("Added to favourites", app.Popups.Toasts);
 
         generator.CopyCommand.Execute();

@@ -47,14 +47,16 @@ public class TestSetup : MvxSetup<App>
 
     /// <summary>
     /// Starts as the launcher's UpdateActivity does once no app update or ad holds it: it opens
-    /// UpdateViewModel and runs StartUpdate, which moves on to the next screen.
+    /// UpdateViewModel and runs StartUpdate, which moves on to the next screen once connected.
     /// </summary>
-    public static async Task<TestSetup> Launch()
+    public static async Task<TestSetup> Launch(bool connected = true)
     {
         var app = await Start(appStart: false);
+        app.Helper.IsConnected = connected;
         await Mvx.IoCProvider.Resolve<IMvxNavigationService>().Navigate<UpdateViewModel>();
         ((UpdateViewModel)app.Current).StartUpdate();
-        await Until(() => app.Current is not UpdateViewModel);
+        if (connected)
+            await Until(() => app.Current is not UpdateViewModel);
         return app;
     }
 

@@ -38,10 +38,7 @@ public class UpdateTests
         Assert.IsType<SelectCountryViewModel>((await TestSetup.Launch()).Current);
 
         SettingsService.IsPrivacyConfirmed = false;
-        var app = await TestSetup.Start(appStart: false);
-        app.Helper.IsConnected = false;
-        await Mvx.IoCProvider.Resolve<MvvmCross.Navigation.IMvxNavigationService>().Navigate<UpdateViewModel>();
-        ((UpdateViewModel)app.Current).StartUpdate();
+        var app = await TestSetup.Launch(connected: false);
         await TestSetup.Until(() => app.Popups.Popups.Count == 1);
         Assert.Equal("No network connection", app.Popups.Popups[0]);
 

@@ -5,6 +5,7 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using BabyNameGenerator.Core.Services;
+using BabyNameGenerator.Service;
 using BabyNameGenerator.Droid.Bindings;
 using BabyNameGenerator.Droid.Services;
 using MvvmCross;
@@ -49,6 +50,7 @@ namespace BabyNameGenerator.Droid
         {
             base.InitializeFirstChance(iocProvider);
             Mvx.IoCProvider.RegisterSingleton<IFirebaseAnalyticsService>(new FirebaseAnalyticsService());
+            Mvx.IoCProvider.RegisterSingleton<IDatabaseService>(new DatabaseService());
             Mvx.IoCProvider.RegisterSingleton<IPopupService>(new PopupService());
             Mvx.IoCProvider.RegisterSingleton<IHelperService>(new HelperService());
             Mvx.IoCProvider.RegisterSingleton<ILoaderService>(new LoaderService());

@@ -1,8 +1,9 @@
 // Stand-in for MvvmCross's navigation service (MvvmCross is not served here): builds the view
 // model through the IoC container, runs Prepare and Initialize, then hands it to the presenter.
+using MvvmCross.Navigation.EventArguments;
 using MvvmCross.ViewModels;
 
-namespace MvvmCross.Navigation
+namespace MvvmCross.Navigation.EventArguments
 {
     public interface IMvxNavigateEventArgs
     {
@@ -21,7 +22,10 @@ namespace MvvmCross.Navigation
         public IMvxViewModel ViewModel { get; }
         public IMvxBundle PresentationBundle { get; }
     }
+}
 
+namespace MvvmCross.Navigation
+{
     /// <summary>
     /// Shows a view for a view model; the platform layer supplies it.
     /// </summary>

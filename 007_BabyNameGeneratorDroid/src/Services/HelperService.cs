@@ -7,6 +7,7 @@ using Plugin.Connectivity;
 using Plugin.CurrentActivity;
 using System;
 using BabyNameGenerator.Core.Services;
+using BabyNameGenerator.Service;
 using static Android.App.Application;
 
 namespace BabyNameGenerator.Droid.Services
@@ -71,7 +72,7 @@ namespace BabyNameGenerator.Droid.Services
                 // NewTask is required because the start uses the application context, not an
                 // activity.
                 intent.AddFlags(ActivityFlags.NewTask);
-                Context.StartActivity(intent);
+                Android.App.Application.Context.StartActivity(intent);
             }
             catch (ActivityNotFoundException)
             {
@@ -112,7 +113,7 @@ namespace BabyNameGenerator.Droid.Services
             {
                 var context = CrossCurrentActivity.Current.Activity;
 
-                var clipboard = (ClipboardManager)context.GetSystemService(Context.ClipboardService);
+                var clipboard = (ClipboardManager)context.GetSystemService(Android.Content.Context.ClipboardService);
                 var clip = ClipData.NewPlainText("Baby Name Generator", text);
                 clipboard.PrimaryClip = clip;
 

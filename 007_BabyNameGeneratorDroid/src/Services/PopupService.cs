@@ -11,8 +11,9 @@ using Plugin.CurrentActivity;
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BabyNameGenerator.Core.Models;
+using BabyNameGenerator.Model;
 using BabyNameGenerator.Core.Services;
+using BabyNameGenerator.Service;
 using Java.Lang;
 
 namespace BabyNameGenerator.Droid.Services

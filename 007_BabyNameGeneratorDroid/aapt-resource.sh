@@ -1,0 +1,19 @@
+#!/usr/bin/env bash
+# Makes the Resource ids from AndroidManifest.xml and Resources/ with Debian's aapt (R.java) and
+# writes them as the C# Resource class to the file named by $1.
+set -euo pipefail
+cd "$(dirname "$0")"
+gen=$(mktemp -d)
+trap 'rm -rf "$gen"' EXIT
+aapt package -f -m -J "$gen" -S Resources -M AndroidManifest.xml -I /usr/share/android-framework-res/framework-res.apk
+{
+  echo '[assembly: global::Android.Runtime.ResourceDesigner("BabyNameGenerator.Droid.Resource", IsApplication = true)]'
+  echo 'namespace BabyNameGenerator.Droid {'
+  sed -n -e 's/^public final class R {/public partial class Resource {/p' \
+    -e 's/^    public static final class anim {/public partial class Animation {/p' \
+    -e 's/^    public static final class attr {/public partial class Attribute {/p' \
+    -e 's/^    public static final class \(.\)\([a-z]*\) {/public partial class \u\1\2 {/p' \
+    -e 's/public static final int \(.*\);/public const int \1;/p' \
+    -e 's/^ *}$/}/p' "$(find "$gen" -name R.java)"
+  echo '}'
+} > "$1"

@@ -73,8 +73,13 @@ namespace Android.Content.Res
         public static readonly XNamespace AndroidNs = "http://schemas.android.com/apk/res/android";
         private static readonly string Folder = Path.Combine(AppContext.BaseDirectory, "Resources");
         private static Dictionary<int, (string Type, string Name)> _names;
+        private static XElement _manifest;
+        private static List<XElement> _values;
 
-        public static XElement Manifest => XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root;
+        public static XElement Manifest => _manifest ??= XDocument.Load(Path.Combine(AppContext.BaseDirectory, "AndroidManifest.xml")).Root;
+
+        private static List<XElement> Values => _values ??= Directory.GetFiles(Path.Combine(Folder, "values"), "*.xml")
+            .SelectMany(f => XDocument.Load(f).Root.Elements()).ToList();
 
         private static Type ResourceClass => AppDomain.CurrentDomain.GetAssemblies()
             .Select(a => a.GetCustomAttributes<Android.Runtime.ResourceDesignerAttribute>().FirstOrDefault(x => x.IsApplication) is { } d ? a.GetType(d.FullName) : null)
@@ -106,9 +111,7 @@ namespace Android.Content.Res
         private string Value(string element, int id)
         {
             var name = GetResourceEntryName(id);
-            return Directory.GetFiles(Path.Combine(Folder, "values"), "*.xml")
-                .SelectMany(f => XDocument.Load(f).Root.Elements(element))
-                .FirstOrDefault(e => (string)e.Attribute("name") == name)?.Value ?? throw new NotFoundException(id);
+            return Values.FirstOrDefault(e => e.Name == element && (string)e.Attribute("name") == name)?.Value ?? throw new NotFoundException(id);
         }
 
         public class NotFoundException(int id) : Exception($"Resource ID #0x{id:x}") { }

@@ -18,7 +18,7 @@ namespace BabyNameGenerator.Tests;
 public class DroidTests
 {
     [Fact]
-    public async Task DroidStartKeepsTheNamesInTheFilesFolderAndAsksForANetworkInADialog()
+    public async Task DroidStartKeepsItsDatabaseInTheFilesFolderAndAsksForANetworkInADialog()
     {
         var files = Directory.CreateTempSubdirectory().FullName;
         Environment.SetEnvironmentVariable("BABYNAMES_FILES_DIR", files);

@@ -32,6 +32,9 @@ namespace BabyNameGenerator.Service
         private static readonly string SELECTED_TAGS = "e031a9e94a7a";
         private static readonly string IS_PURCHASE_VALIDATED = "b08d3bcff9db";
         private static readonly string REFUNDED_ORDERS = "618fdb85426b";
+        private static readonly string IS_NIGHT_MODE = "6b006672-651a-4987-8902-3b6961a570ef";
+        private static readonly string IS_ENGLISH_LANGUAGE = "a00d9101-1d40-4b66-a39d-eb6338a79a6f";
+        private static readonly string DEFAULT_LANGUAGE = "faeda523-d249-4f14-b7aa-024dae443c9e";
 
         private static ISettings AppSettings => CrossSettings.Current;
 
@@ -41,6 +44,27 @@ namespace BabyNameGenerator.Service
             set => AppSettings.AddOrUpdateValue(IS_PURCHASE_VALIDATED, value);
         }
         
+        public static bool IsNightMode
+        {
+            get => AppSettings.GetValueOrDefault(IS_NIGHT_MODE, false);
+            set => AppSettings.AddOrUpdateValue(IS_NIGHT_MODE, value);
+        }
+
+        public static bool IsEnglishLanguage
+        {
+            get => AppSettings.GetValueOrDefault(IS_ENGLISH_LANGUAGE, false);
+            set => AppSettings.AddOrUpdateValue(IS_ENGLISH_LANGUAGE, value);
+        }
+
+        /// <summary>
+        /// An empty value means none has been chosen.
+        /// </summary>
+        public static string DefaultLanguage
+        {
+            get => AppSettings.GetValueOrDefault(DEFAULT_LANGUAGE, string.Empty);
+            set => AppSettings.AddOrUpdateValue(DEFAULT_LANGUAGE, value);
+        }
+
         public static string SelectedCountry 
         {
             get => AppSettings.GetValueOrDefault(SELECTED_COUNTRY, string.Empty);

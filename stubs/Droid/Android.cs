@@ -21,7 +21,22 @@ namespace Java.IO
 
 namespace Java.Lang
 {
-    public class Object { }
+    public class Object
+    {
+        /// <summary>There is no Java side here, so no handle ever names an object.</summary>
+        public static T GetObject<T>(IntPtr handle, Android.Runtime.JniHandleOwnership transfer) where T : class => null;
+
+        public static T GetObject<T>(IntPtr jnienv, IntPtr handle, Android.Runtime.JniHandleOwnership transfer) where T : class => null;
+    }
+
+    public class Class : Object
+    {
+        public Type Type { get; private init; }
+
+        public static Class FromType(Type type) => new() { Type = type };
+    }
+
+    public class Exception(string message) : Throwable(message) { }
 
     public class Throwable : System.Exception
     {
@@ -239,12 +254,12 @@ namespace Android.Net
 
 namespace Android.App
 {
-    public class Activity : Android.Content.Context
+    public partial class Activity : Android.Content.Context
     {
         public void RunOnUiThread(Action action) => action();
     }
 
-    public class Application : Android.Content.Context
+    public partial class Application : Android.Content.Context
     {
         public static Android.Content.Context Context { get; set; } = new Application();
     }

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using MvvmCross.Binding;
 using MvvmCross.Binding.Bindings.Target;
@@ -133,9 +134,13 @@ namespace MvvmCross.Platforms.Android.Core
         /// <summary>Where the view classes that layouts name are looked up.</summary>
         protected virtual IEnumerable<Assembly> AndroidViewAssemblies => new[] { typeof(global::Android.Views.View).Assembly, GetType().Assembly };
 
+        protected override MvvmCross.Navigation.IMvxViewPresenter CreateViewPresenter()
+            => new MvvmCross.Platforms.Android.Presenters.MvxAndroidViewPresenter(AndroidViewAssemblies);
+
         protected override void InitializeLastChance(IMvxIoCProvider iocProvider)
         {
             base.InitializeLastChance(iocProvider);
+            global::Android.Views.LayoutInflater.ViewAssemblies.AddRange(AndroidViewAssemblies.Except(global::Android.Views.LayoutInflater.ViewAssemblies).ToList());
             var targets = new MvxTargetBindingFactoryRegistry();
             FillTargetFactories(targets);
             iocProvider.RegisterSingleton<IMvxTargetBindingFactoryRegistry>(targets);

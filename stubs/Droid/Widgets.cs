@@ -3,6 +3,7 @@
 // be clicked as a user would (PerformClick).
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Text.RegularExpressions;
 using Android.Content;
 
@@ -88,7 +89,11 @@ namespace Android.Views
 
         public void SetPadding(int left, int top, int right, int bottom) { }
         public void SetBackgroundColor(Android.Graphics.Color color) => BackgroundColor = color;
-        public bool PerformClick() { Click?.Invoke(this, EventArgs.Empty); return Click != null; }
+        public virtual bool PerformClick() { Click?.Invoke(this, EventArgs.Empty); return Click != null; }
+
+        /// <summary>This view or the first one inside it with the id.</summary>
+        public T FindViewById<T>(int id) where T : View
+            => Id == id ? this as T : (this as ViewGroup)?.Children.Select(c => c.FindViewById<T>(id)).FirstOrDefault(v => v != null);
     }
 
     public class ViewGroup(Context context) : View(context)

@@ -1,13 +1,13 @@
 using Android.App;
 using Android.Content;
+using Android.Views;
+using Android.Webkit;
+using Android.Widget;
 using BabyNameGenerator.Core;
-using BabyNameGenerator.Core.ViewModels;
 using BabyNameGenerator.Droid;
+using BabyNameGenerator.Droid.Views;
 using BabyNameGenerator.Service;
-using MvvmCross;
-using MvvmCross.Navigation;
 using Plugin.Connectivity;
-using Plugin.CurrentActivity;
 using Xunit;
 
 namespace BabyNameGenerator.Tests;
@@ -18,23 +18,18 @@ namespace BabyNameGenerator.Tests;
 public class DroidTests
 {
     [Fact]
-    public async Task DroidStartKeepsItsDatabaseInTheFilesFolderAndAsksForANetworkInADialog()
+    public async Task UpdateActivityKeepsTheDatabaseInTheFilesFolder_AsksForANetworkInADialog_ThenOpensPrivacy()
     {
         var files = Directory.CreateTempSubdirectory().FullName;
         Environment.SetEnvironmentVariable("BABYNAMES_FILES_DIR", files);
-        CrossCurrentActivity.Current.Activity = new Activity();
         CrossConnectivity.Current.IsConnected = false;
         SettingsService.IsPrivacyConfirmed = false;
         SettingsService.SelectedCountry = "FR";
         SettingsService.Version = 0;
         AlertDialog.Showing.Clear();
 
-        new Setup().Initialize();
-        var shown = new List<object>();
-        var navigation = Mvx.IoCProvider.Resolve<IMvxNavigationService>();
-        navigation.DidNavigate += (_, e) => { lock (shown) shown.Add(e.ViewModel); };
-        await navigation.Navigate<UpdateViewModel>();
-        ((UpdateViewModel)shown[0]).StartUpdate();
+        AndroidSystem.Start<MainApplication>();
+        AndroidSystem.Launch(typeof(UpdateActivity));
 
         await TestSetup.Until(() => AlertDialog.Showing.Count == 1);
         var dialog = AlertDialog.Showing[0];
@@ -43,7 +38,34 @@ public class DroidTests
 
         CrossConnectivity.Current.IsConnected = true;
         dialog.GetButton((int)DialogButtonType.Positive).PerformClick();
-        await TestSetup.Until(() => { lock (shown) return shown.Last() is PrivacyViewModel; });
+        await TestSetup.Until(() => AndroidSystem.Top is PrivacyActivity);
         Assert.Empty(AlertDialog.Showing);
     }
+
+    [Fact]
+    public async Task SplashOpensPrivacyWhichRefusesToContinueUnticked_AndShowsThePolicyInTheBrowser()
+    {
+        Environment.SetEnvironmentVariable("BABYNAMES_FILES_DIR", Directory.CreateTempSubdirectory().FullName);
+        SettingsService.IsPrivacyConfirmed = false;
+        Toast.Showing.Clear();
+
+        AndroidSystem.Start<MainApplication>();
+        AndroidSystem.Launch(typeof(SplashScreen));
+        await TestSetup.Until(() => AndroidSystem.Top is PrivacyActivity);
+        var privacy = AndroidSystem.Top;
+        var views = Views(privacy.FindViewById<View>(Android.Resource.Id.Content)).ToList();
+        views.OfType<Button>().Single(b => b.Text == "Continue").PerformClick();
+        await TestSetup.Until(() => Toast.Showing.Count == 1);
+        Assert.Equal("Approve the privacy policy to continue", Toast.Showing[0]);
+        Assert.False(SettingsService.IsPrivacyConfirmed);
+
+        views.OfType<TextView>().Single(t => t.Text == "Privacy policy").PerformClick();
+        await TestSetup.Until(() => AndroidSystem.Top is BrowserActivity);
+        Assert.Equal(Constants.PRIVACY_POLICY_URL, AndroidSystem.Top.FindViewById<WebView>(Resource.Id.webView).Url);
+        AndroidSystem.Back();
+        Assert.Same(privacy, AndroidSystem.Top);
+    }
+
+    private static IEnumerable<View> Views(View view)
+        => new[] { view }.Concat((view as ViewGroup)?.Children.SelectMany(Views) ?? []);
 }

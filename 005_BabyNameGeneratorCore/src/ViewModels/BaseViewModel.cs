@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using BabyNameGenerator.Model;
 using BabyNameGenerator.Service;
+using BabyNameGenerator.Core.Services;
 using MvvmCross;
 using MvvmCross.Commands;
 using Acr.UserDialogs;
@@ -29,8 +30,10 @@ public abstract partial class BaseViewModel : MvxNavigationViewModel
     public readonly IUserDialogs loaderService;
     public readonly IMvxMessenger messenger;
     public readonly IBillingService billingService;
+    public readonly IFirebaseAnalyticsService analyticsService;
     private IMvxAsyncCommand _showSettingsCommand;
     private bool _isNoResults;
+    private string _title;
 
     public BaseViewModel(
         ILoggerFactory logProvider,
@@ -43,6 +46,7 @@ public abstract partial class BaseViewModel : MvxNavigationViewModel
         helperService = Mvx.IoCProvider.Resolve<IHelperService>();
         loaderService = Mvx.IoCProvider.Resolve<IUserDialogs>();
         billingService = Mvx.IoCProvider.Resolve<IBillingService>();
+        analyticsService = Mvx.IoCProvider.Resolve<IFirebaseAnalyticsService>();
         logger = logProvider.CreateLogger(this.GetType().Name);
     }
 
@@ -183,6 +187,15 @@ public abstract partial class BaseViewModel : MvxNavigationViewModel
     {
         get => _isNoResults;
         set => SetProperty(ref _isNoResults, value);
+    }
+
+    /// <summary>
+    /// The screen's title, which the activity's toolbar shows.
+    /// </summary>
+    public string Title
+    {
+        get => _title;
+        set => SetProperty(ref _title, value);
     }
 
     public bool IsAdsDisabled => SettingsService.IsDisabledAds;

@@ -6,6 +6,7 @@ using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using AndroidX.Core.Content;
 using BabyNameGenerator.Core;
+using BabyNameGenerator.Service;
 using BabyNameGenerator.Core.ViewModels;
 using MvvmCross.Platforms.Android.Views;
 using System.Threading.Tasks;

@@ -4,6 +4,7 @@ using MvvmCross.Platforms.Android.Views;
 using AndroidX.AppCompat.App;
 using Java.Util;
 using BabyNameGenerator.Core;
+using BabyNameGenerator.Service;
 
 namespace BabyNameGenerator.Droid.Views
 {

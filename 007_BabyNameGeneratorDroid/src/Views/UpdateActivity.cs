@@ -25,6 +25,8 @@ namespace BabyNameGenerator.Droid.Views
               , NoHistory = true)]
     public class UpdateActivity : BaseActivity<UpdateViewModel>, IOnSuccessListener, IOnFailureListener
     {
+        private const string TAG = "UpdateActivity";
+
         private IAppUpdateManager appUpdateManager;
 
         public EventHandler OnAdLoadedEvent { get; set; }

@@ -1,0 +1,33 @@
+// The start: does Android's part and no more. It creates the application (which runs Setup with
+// Core's App), launches the launcher's SplashScreen and then taps through the screens as a user
+// would, printing each activity that comes to the top.
+using Android.App;
+using Android.Views;
+using Android.Widget;
+using BabyNameGenerator.Droid;
+using BabyNameGenerator.Droid.Views;
+
+AndroidSystem.Start<MainApplication>();
+AndroidSystem.Launch(typeof(SplashScreen));
+await Shows<PrivacyActivity>();
+
+Tap<TextView>("Privacy policy");
+await Shows<BrowserActivity>();
+AndroidSystem.Back();
+await Shows<PrivacyActivity>();
+
+static async Task Shows<T>() where T : Activity
+{
+    for (var wait = 0; AndroidSystem.Top is not T; wait++)
+    {
+        if (wait == 500) throw new TimeoutException($"{typeof(T).Name} did not open; {AndroidSystem.Top?.GetType().Name} is on top");
+        await Task.Delay(10);
+    }
+    Console.WriteLine(typeof(T).Name);
+}
+
+static void Tap<T>(string text) where T : TextView
+{
+    IEnumerable<View> Views(View view) => new[] { view }.Concat((view as ViewGroup)?.Children.SelectMany(Views) ?? []);
+    Views(AndroidSystem.Top.FindViewById<View>(Android.Resource.Id.Content)).OfType<T>().First(v => v.Text == text).PerformClick();
+}

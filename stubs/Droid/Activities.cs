@@ -193,7 +193,13 @@ namespace Android.App
                     if (Pending.Count == 0) { _launching = false; return; }
                     next = Pending.Dequeue();
                 }
-                next();
+                try { next(); }
+                catch
+                {
+                    // A launch that throws ends this run, so the next launch starts a new one.
+                    lock (Pending) _launching = false;
+                    throw;
+                }
             }
         }
 

@@ -59,7 +59,20 @@ namespace Android.Views
             return view;
         }
 
-        private static Type ViewType(string name) => ViewAssemblies.SelectMany(a => a.GetTypes())
+        private static readonly Dictionary<string, Type> Found = new();
+
+        /// <summary>Looked up once per name; a name not found yet is looked up again.</summary>
+        private static Type ViewType(string name)
+        {
+            lock (Found)
+            {
+                if (!Found.TryGetValue(name, out var type) && (type = Find(name)) != null)
+                    Found[name] = type;
+                return type;
+            }
+        }
+
+        private static Type Find(string name) => ViewAssemblies.SelectMany(a => a.GetTypes())
             .FirstOrDefault(t => typeof(View).IsAssignableFrom(t) && (name.Contains('.')
                 ? string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase)
                 : Namespaces.Any(n => t.FullName == n + "." + name)));

@@ -6,8 +6,14 @@ using Android.Views;
 using Android.Widget;
 using BabyNameGenerator.Droid;
 using BabyNameGenerator.Droid.Views;
+using BabyNameGenerator.Service;
+using MvvmCross;
 
 AndroidSystem.Start<MainApplication>();
+// On a device the launcher's tap comes later; App.Initialize creates the tables without being
+// awaited, so the launch waits for them.
+var database = Mvx.IoCProvider.Resolve<IDatabaseService>().Connection;
+while ((await database.GetTableInfoAsync("Ratings")).Count == 0) await Task.Delay(10);
 AndroidSystem.Launch(typeof(SplashScreen));
 await Shows<PrivacyActivity>();
 

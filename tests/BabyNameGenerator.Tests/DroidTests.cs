@@ -7,6 +7,7 @@ using BabyNameGenerator.Core;
 using BabyNameGenerator.Droid;
 using BabyNameGenerator.Droid.Views;
 using BabyNameGenerator.Service;
+using MvvmCross;
 using Plugin.Connectivity;
 using Xunit;
 
@@ -28,7 +29,7 @@ public class DroidTests
         SettingsService.Version = 0;
         AlertDialog.Showing.Clear();
 
-        AndroidSystem.Start<MainApplication>();
+        await StartApplication();
         AndroidSystem.Launch(typeof(UpdateActivity));
 
         await TestSetup.Until(() => AlertDialog.Showing.Count == 1);
@@ -49,7 +50,7 @@ public class DroidTests
         SettingsService.IsPrivacyConfirmed = false;
         Toast.Showing.Clear();
 
-        AndroidSystem.Start<MainApplication>();
+        await StartApplication();
         AndroidSystem.Launch(typeof(SplashScreen));
         await TestSetup.Until(() => AndroidSystem.Top is PrivacyActivity);
         var privacy = AndroidSystem.Top;
@@ -64,6 +65,17 @@ public class DroidTests
         Assert.Equal(Constants.PRIVACY_POLICY_URL, AndroidSystem.Top.FindViewById<WebView>(Resource.Id.webView).Url);
         AndroidSystem.Back();
         Assert.Same(privacy, AndroidSystem.Top);
+    }
+
+    /// <summary>
+    /// Starts the application and, as the launcher's tap comes later on a device, waits for the
+    /// tables that App.Initialize creates without being awaited.
+    /// </summary>
+    private static async Task StartApplication()
+    {
+        AndroidSystem.Start<MainApplication>();
+        var database = Mvx.IoCProvider.Resolve<IDatabaseService>();
+        await TestSetup.Until(async () => (await database.Connection.GetTableInfoAsync("Ratings")).Count > 0);
     }
 
     private static IEnumerable<View> Views(View view)

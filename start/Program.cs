@@ -22,6 +22,10 @@ await Shows<BrowserActivity>();
 AndroidSystem.Back();
 await Shows<PrivacyActivity>();
 
+Tap<CheckBox>(null);
+Tap<Button>("Continue");
+await Shows<SelectCountryActivity>();
+
 static async Task Shows<T>() where T : Activity
 {
     for (var wait = 0; AndroidSystem.Top is not T; wait++)

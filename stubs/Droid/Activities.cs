@@ -52,14 +52,6 @@ namespace Android
     }
 }
 
-namespace Android.Views
-{
-    public interface IMenuItem
-    {
-        int ItemId { get; }
-    }
-}
-
 namespace Android.App
 {
     public enum Result { Canceled = 0, Ok = -1 }
@@ -94,6 +86,15 @@ namespace Android.App
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
 
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+
+        public MenuInflater MenuInflater => new(this);
+
+        /// <summary>The options menu, made after the first resume and again when invalidated.</summary>
+        public IMenu OptionsMenu { get; private set; }
+
+        public virtual bool OnCreateOptionsMenu(IMenu menu) => true;
+
+        public void InvalidateOptionsMenu() => OnCreateOptionsMenu(OptionsMenu = new Menu());
 
         public virtual void OnBackPressed() => Finish();
 
@@ -216,6 +217,7 @@ namespace Android.App
             if (previous == null)
                 AndroidX.Lifecycle.ProcessLifecycleOwner.Get().Lifecycle.Raise<AndroidX.Lifecycle.Lifecycle.Event.OnStartAttribute>();
             Run(activity, "resume", c => c.OnActivityResumed(activity));
+            activity.InvalidateOptionsMenu();
             if (previous != null && !previous.IsFinishing)
             {
                 Run(previous, "stop", c => c.OnActivityStopped(previous));
@@ -311,7 +313,7 @@ namespace AndroidX.AppCompat.App
         public int LocalNightMode { get; set; }
     }
 
-    public class AppCompatActivity : Android.App.Activity
+    public class AppCompatActivity : AndroidX.Activity.ComponentActivity
     {
         public AppCompatDelegate Delegate { get; } = new();
 

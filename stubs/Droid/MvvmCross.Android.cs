@@ -1,6 +1,6 @@
 // Stand-in for MvvmCross's Android side (MvvmCross is not served here): the Android setup, which
 // after the app's Initialize fills the target-binding and value-converter registries and
-// registers them; the target bindings, value converters and the list views that layouts name.
+// registers them; the target bindings, value converters and the radio group that layouts name.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -105,21 +105,6 @@ namespace MvvmCross.Localization
         protected override string Convert(IMvxLanguageBinder value, Type targetType, object parameter, CultureInfo culture)
             => value.GetText((string)parameter);
     }
-}
-
-namespace AndroidX.RecyclerView.Widget
-{
-    public class RecyclerView(Android.Content.Context context) : Android.Views.ViewGroup(context)
-    {
-        public bool HasFixedSize { get; set; }
-
-        public void SetItemViewCacheSize(int size) { }
-    }
-}
-
-namespace MvvmCross.DroidX.RecyclerView
-{
-    public class MvxRecyclerView(Android.Content.Context context) : AndroidX.RecyclerView.Widget.RecyclerView(context) { }
 }
 
 namespace MvvmCross.Platforms.Android.Binding.Views

@@ -45,19 +45,24 @@ namespace Android.Views
 
         private static View Make(Context context, XElement element, Action<View, string> bind)
         {
-            var type = ViewType(element.Name.LocalName) ?? throw new InvalidOperationException("No view class " + element.Name.LocalName);
-            var view = (View)Activator.CreateInstance(type, context);
+            var view = Create(context, element.Name.LocalName);
             if (((string)element.Attribute(Res + "id"))?.Split('/').Last() is { } id)
                 view.Id = context.Resources.GetIdentifier(id, "id", context.PackageName);
             if ((string)element.Attribute(Res + "text") is { } text && view is Android.Widget.TextView textView)
                 textView.Text = text.StartsWith("@string/")
                     ? context.Resources.GetString(context.Resources.GetIdentifier(text[8..], "string", context.PackageName)) : text;
+            if ((string)element.Attribute(App + "MvxItemTemplate") is { } template && view is MvvmCross.DroidX.RecyclerView.MvxRecyclerView list)
+                list.ItemTemplateId = context.Resources.GetIdentifier(template.Split('/').Last(), "layout", context.PackageName);
             foreach (var child in element.Elements())
                 ((ViewGroup)view).AddView(Make(context, child, bind));
             if ((string)element.Attribute(App + "MvxBind") is { } line)
                 bind?.Invoke(view, line);
             return view;
         }
+
+        /// <summary>A view of the class that a layout or menu names.</summary>
+        internal static View Create(Context context, string name)
+            => (View)Activator.CreateInstance(ViewType(name) ?? throw new InvalidOperationException("No view class " + name), context);
 
         private static readonly Dictionary<string, Type> Found = new();
 

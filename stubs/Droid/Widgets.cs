@@ -98,9 +98,14 @@ namespace Android.Views
 
     public class ViewGroup(Context context) : View(context)
     {
-        public List<View> Children { get; } = new();
+        private List<View> _children = new();
 
-        public void AddView(View child) => Children.Add(child);
+        /// <summary>A change makes a new list, so a walk over the views is never disturbed.</summary>
+        public IReadOnlyList<View> Children => _children;
+
+        public void AddView(View child) => _children = [.. _children, child];
+
+        public void RemoveAllViews() => _children = new();
 
         public class LayoutParams(int width, int height)
         {

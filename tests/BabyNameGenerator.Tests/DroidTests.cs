@@ -3,9 +3,11 @@ using Android.Content;
 using Android.Views;
 using Android.Webkit;
 using Android.Widget;
+using AndroidX.AppCompat.Widget;
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Droid;
 using BabyNameGenerator.Droid.Views;
+using BabyNameGenerator.Model;
 using BabyNameGenerator.Service;
 using MvvmCross;
 using Plugin.Connectivity;
@@ -44,7 +46,7 @@ public class DroidTests
     }
 
     [Fact]
-    public async Task SplashOpensPrivacyWhichRefusesToContinueUnticked_AndShowsThePolicyInTheBrowser()
+    public async Task SplashOpensPrivacyWhichRefusesToContinueUnticked_ShowsThePolicyInTheBrowser_AndGoesOnTicked()
     {
         Environment.SetEnvironmentVariable("BABYNAMES_FILES_DIR", Directory.CreateTempSubdirectory().FullName);
         SettingsService.IsPrivacyConfirmed = false;
@@ -65,6 +67,39 @@ public class DroidTests
         Assert.Equal(Constants.PRIVACY_POLICY_URL, AndroidSystem.Top.FindViewById<WebView>(Resource.Id.webView).Url);
         AndroidSystem.Back();
         Assert.Same(privacy, AndroidSystem.Top);
+
+        views.OfType<CheckBox>().Single().PerformClick();
+        views.OfType<Button>().Single(b => b.Text == "Continue").PerformClick();
+        await TestSetup.Until(() => AndroidSystem.Top is SelectCountryActivity);
+        Assert.True(SettingsService.IsPrivacyConfirmed);
+    }
+
+    [Fact]
+    public async Task SelectCountryFindsTheCountryBySearch_AndContinueLoadsItsNames()
+    {
+        Environment.SetEnvironmentVariable("BABYNAMES_FILES_DIR", Directory.CreateTempSubdirectory().FullName);
+        CrossConnectivity.Current.IsConnected = true;
+        SettingsService.IsPrivacyConfirmed = true;
+        SettingsService.SelectedCountry = "";
+        SettingsService.Version = 0;
+        await StartApplication();
+        AndroidSystem.Launch(typeof(UpdateActivity));
+        await TestSetup.Until(() => AndroidSystem.Top is SelectCountryActivity);
+        var select = AndroidSystem.Top;
+
+        var list = select.FindViewById<ViewGroup>(Resource.Id.recyclerView);
+        Assert.Equal(30, list.Children.Count);
+        ((SearchView)select.OptionsMenu.FindItem(Resource.Id.action_search).ActionView).SetQuery("fra", false);
+        await TestSetup.Until(() => list.Children.Count == 1);
+        var france = Assert.IsType<TextView>(list.Children[0]);
+        Assert.Equal("France", france.Text);
+        france.PerformClick();
+        Views(select.FindViewById<View>(Android.Resource.Id.Content)).OfType<Button>().Single(b => b.Text == "Continue").PerformClick();
+
+        await TestSetup.Until(() => SettingsService.Version == Constants.REQUIRED_VERSION);
+        Assert.Equal("FR", SettingsService.SelectedCountry);
+        var names = Mvx.IoCProvider.Resolve<IDatabaseService>().Connection.Table<NameEntity>();
+        Assert.True(await names.CountAsync() > 0);
     }
 
     /// <summary>

@@ -89,6 +89,15 @@ namespace BabyNameGenerator.Droid.Views
             BaseViewModel.Title = title;
         }
 
+        /// <summary>
+        /// As in BaseFragment: fixed size, and up to 20 off-screen item views kept for reuse.
+        /// </summary>
+        protected void OptimizeRecyclerView(AndroidX.RecyclerView.Widget.RecyclerView recyclerView)
+        {
+            recyclerView.HasFixedSize = true;
+            recyclerView.SetItemViewCacheSize(20);
+        }
+
         public override void OnBackPressed()
         {
             if (DoubleClickToBack)

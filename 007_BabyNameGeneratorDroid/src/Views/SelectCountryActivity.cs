@@ -9,7 +9,6 @@ using AndroidX.Core.View;
 using BabyNameGenerator.Core.ViewModels;
 using BabyNameGenerator.Model;
 using CheeseBind;
-using Google.Android.Material.AppBar;
 using Microsoft.Extensions.Logging;
 using MvvmCross.DroidX.RecyclerView;
 using MvvmCross.Platforms.Android.Presenters.Attributes;
@@ -28,6 +27,8 @@ namespace BabyNameGenerator.Droid.Views
               )]
     public class SelectCountryActivity : BaseActivity<SelectCountryViewModel>, IMenuProvider
     {
+        private const string TAG = "SelectCountryActivity";
+
         [BindView(Resource.Id.recyclerView)]
         MvxRecyclerView recyclerView;
 
@@ -41,7 +42,8 @@ namespace BabyNameGenerator.Droid.Views
 
             Cheeseknife.Bind(this);
 
-            SetToolbar(GetTranslation(LanguageKey.appname_title), false);
+            toolbar = FindViewById<Toolbar>(Resource.Id.toolbar);
+            SetToolbar(ViewModel.GetTranslation(LanguageKey.AppName), false);
 
             // Registering as the menu provider is what makes OnCreateMenu build the search action.
             AddMenuProvider(this);

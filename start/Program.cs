@@ -4,6 +4,8 @@
 using Android.App;
 using Android.Views;
 using Android.Widget;
+using AndroidX.AppCompat.Widget;
+using AndroidX.ViewPager.Widget;
 using BabyNameGenerator.Droid;
 using BabyNameGenerator.Droid.Views;
 using BabyNameGenerator.Service;
@@ -25,6 +27,21 @@ await Shows<PrivacyActivity>();
 Tap<CheckBox>(null);
 Tap<Button>("Continue");
 await Shows<SelectCountryActivity>();
+
+((SearchView)AndroidSystem.Top.OptionsMenu.FindItem(Resource.Id.action_search).ActionView).SetQuery("fra", false);
+await Task.Delay(600);
+Tap<TextView>("France");
+Tap<Button>("Continue");
+await Shows<MainActivity>();
+
+var main = (MainActivity)AndroidSystem.Top;
+var pager = main.FindViewById<ViewPager>(Resource.Id.viewpager);
+while (pager.Pages.Count < 3) await Task.Delay(10);
+foreach (var item in new[] { Resource.Id.action_generator, Resource.Id.action_favorites, Resource.Id.action_settings })
+{
+    main.bottomNavigation.SelectedItemId = item;
+    Console.WriteLine("  tab " + pager.Pages[pager.CurrentItem].GetType().Name);
+}
 
 static async Task Shows<T>() where T : Activity
 {

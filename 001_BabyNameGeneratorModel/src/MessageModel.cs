@@ -24,4 +24,19 @@ namespace BabyNameGenerator.Model
 		{
 		}
 	}
+
+    /// <summary>
+    /// LangId is passed straight to the CultureInfo constructor by the text provider, so it must be
+    /// a valid culture name.
+    /// </summary>
+    public class LanguageChangedMessage : MvxMessage
+    {
+        public string LangId { get; set; }
+
+        public LanguageChangedMessage(object sender, string langId)
+            : base(sender)
+        {
+            LangId = langId;
+        }
+    }
 }

@@ -29,4 +29,8 @@ public class Constants
     /// Stored as long; compared against a version number read from elsewhere.
     /// </summary>
     public static long REQUIRED_VERSION = 3;
+    /// <summary>
+    /// Set before the main screen is recreated from settings, so the new one shows its tabs again.
+    /// </summary>
+    public static bool SHOW_SETTINGS;
 }

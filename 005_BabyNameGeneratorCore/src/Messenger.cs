@@ -55,21 +55,6 @@ namespace BabyNameGenerator.Core
         }
     }
 
-    /// <summary>
-    /// LangId is passed straight to the CultureInfo constructor by the text provider, so it must be
-    /// a valid culture name.
-    /// </summary>
-    public class LanguageChangedMessage : MvxMessage
-    {
-        public string LangId { get; set; }
-
-        public LanguageChangedMessage(object sender, string langId)
-            : base(sender)
-        {
-            LangId = langId;
-        }
-    }
-
     public class ReloadFavoriteMessage : MvxMessage
     {
         public ReloadFavoriteMessage(object sender)

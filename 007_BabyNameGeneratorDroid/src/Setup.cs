@@ -17,6 +17,7 @@ using MvvmCross.Localization;
 using MvvmCross.Navigation.EventArguments;
 using MvvmCross.Platforms.Android.Binding.Views;
 using MvvmCross.Platforms.Android.Core;
+using MvvmCross.Platforms.Android.Views;
 using MvvmCross.ViewModels;
 using Serilog;
 using Serilog.Extensions.Logging;
@@ -54,6 +55,7 @@ namespace BabyNameGenerator.Droid
             Mvx.IoCProvider.RegisterSingleton<IPopupService>(new PopupService());
             Mvx.IoCProvider.RegisterSingleton<IHelperService>(new HelperService());
             Mvx.IoCProvider.RegisterSingleton<ILoaderService>(new LoaderService());
+            Mvx.IoCProvider.RegisterSingleton<IMvxSingleViewModelCache>(new OverrideSingleViewModelCache());
         }
 
         protected override void FillTargetFactories(IMvxTargetBindingFactoryRegistry registry)

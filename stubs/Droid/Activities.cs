@@ -26,7 +26,7 @@ namespace Android.Runtime
 
     /// <summary>Names the Java member a managed one stands for; there is no Java side here.</summary>
     [AttributeUsage(AttributeTargets.All)]
-    public class RegisterAttribute(string name, string signature, string connector) : Attribute { }
+    public class RegisterAttribute(string name, string signature = null, string connector = null) : Attribute { }
 
     public static class JNINativeWrapper
     {
@@ -75,7 +75,22 @@ namespace Android.App
     {
         private View _content;
 
+        internal readonly List<AndroidX.Fragment.App.Fragment> Fragments = new();
+
         public bool IsFinishing { get; private set; }
+
+        internal bool Shown { get; set; }
+
+        public void OverridePendingTransition(int enterAnim, int exitAnim) { }
+
+        /// <summary>The state saved when the activity is made again in place of an earlier one.</summary>
+        internal Bundle SavedState { get; set; }
+
+        protected virtual void OnSaveInstanceState(Bundle outState) { }
+
+        internal void SaveState(Bundle outState) => OnSaveInstanceState(outState);
+
+        public void Recreate() => AndroidSystem.Recreate(this);
 
         protected virtual void OnCreate(Bundle savedInstanceState) { }
         protected virtual void OnStart() { }
@@ -86,6 +101,10 @@ namespace Android.App
         protected virtual void OnActivityResult(int requestCode, Result resultCode, Intent data) { }
 
         public virtual bool OnOptionsItemSelected(IMenuItem item) => false;
+
+        /// <summary>A tap on a menu item: the activity, then its fragments with menus, may handle it.</summary>
+        public virtual bool OnMenuItemSelected(int featureId, IMenuItem item)
+            => OnOptionsItemSelected(item) || Fragments.ToList().Any(f => f.HasOptionsMenu && f.OnOptionsItemSelected(item));
 
         public MenuInflater MenuInflater => new(this);
 
@@ -119,12 +138,15 @@ namespace Android.App
         {
             switch (step)
             {
-                case "create": OnCreate(null); break;
+                case "create": OnCreate(SavedState); break;
                 case "start": OnStart(); break;
                 case "resume": OnResume(); break;
                 case "pause": OnPause(); break;
                 case "stop": OnStop(); break;
-                case "destroy": OnDestroy(); break;
+                case "destroy":
+                    OnDestroy();
+                    Fragments.ForEach(f => { f.OnDestroyView(); f.OnDestroy(); });
+                    break;
             }
         }
     }
@@ -161,7 +183,17 @@ namespace Android.App
 
         public static Application Application { get; private set; }
 
-        public static Activity Top { get { lock (Stack) return Stack.LastOrDefault(); } }
+        /// <summary>
+        /// The activity on screen. One being launched shows once resumed, so, as on a device, no
+        /// tap reaches it while it is still being made.
+        /// </summary>
+        public static Activity Top => Activities.LastOrDefault();
+
+        /// <summary>The back stack, the top last.</summary>
+        public static IReadOnlyList<Activity> Activities { get { lock (Stack) return Stack.Where(a => a.Shown).ToList(); } }
+
+        /// <summary>The back stack with the activity being launched.</summary>
+        internal static IReadOnlyList<Activity> Launched { get { lock (Stack) return Stack.ToList(); } }
 
         public static TApplication Start<TApplication>() where TApplication : Application
         {
@@ -177,12 +209,13 @@ namespace Android.App
         /// Creates, starts and resumes the activity over the current one, which pauses and stops,
         /// or finishes when it keeps no history. <paramref name="prepare"/> runs before OnCreate.
         /// As on a device, a launch asked for while another runs waits until that one is done.
+        /// <paramref name="clearTask"/> finishes the others once it is resumed.
         /// </summary>
-        public static void Launch(Type activityType, Action<Activity> prepare = null)
+        public static void Launch(Type activityType, Action<Activity> prepare = null, bool clearTask = false)
         {
             lock (Pending)
             {
-                Pending.Enqueue(() => Run(activityType, prepare));
+                Pending.Enqueue(() => Run(activityType, prepare, clearTask));
                 if (_launching) return;
                 _launching = true;
             }
@@ -204,7 +237,7 @@ namespace Android.App
             }
         }
 
-        private static void Run(Type activityType, Action<Activity> prepare)
+        private static void Run(Type activityType, Action<Activity> prepare, bool clearTask)
         {
             var activity = (Activity)Activator.CreateInstance(activityType);
             prepare?.Invoke(activity);
@@ -218,15 +251,27 @@ namespace Android.App
                 AndroidX.Lifecycle.ProcessLifecycleOwner.Get().Lifecycle.Raise<AndroidX.Lifecycle.Lifecycle.Event.OnStartAttribute>();
             Run(activity, "resume", c => c.OnActivityResumed(activity));
             activity.InvalidateOptionsMenu();
+            activity.Shown = true;
             if (previous != null && !previous.IsFinishing)
             {
                 Run(previous, "stop", c => c.OnActivityStopped(previous));
                 if (previous.GetType().GetCustomAttribute<ActivityAttribute>()?.NoHistory == true)
                     previous.Finish();
             }
+            if (clearTask)
+                Activities.Where(a => a != activity).ToList().ForEach(a => a.Finish());
         }
 
         public static void Back() => Top?.OnBackPressed();
+
+        /// <summary>As a configuration change does: a new activity of its type takes its saved state and its place.</summary>
+        internal static void Recreate(Activity old)
+        {
+            var state = new Bundle();
+            old.SaveState(state);
+            Launch(old.GetType(), a => a.SavedState = state);
+            old.Finish();
+        }
 
         internal static void Finished(Activity activity)
         {
@@ -235,7 +280,7 @@ namespace Android.App
             if (wasTop)
                 Run(activity, "pause", c => c.OnActivityPaused(activity));
             Run(activity, "destroy", c => c.OnActivityDestroyed(activity));
-            if (wasTop && Top is { } below)
+            if (wasTop && Launched.LastOrDefault() is { } below)
                 Run(below, "resume", c => c.OnActivityResumed(below));
         }
 
@@ -340,20 +385,27 @@ namespace Android.Webkit
 
 namespace Android.Widget
 {
-    public class CheckBox(Context context) : Button(context)
+    public class CompoundButton(Context context) : Button(context)
     {
         public bool Checked { get; set; }
 
-        public event EventHandler CheckedChange;
+        public event EventHandler<CheckedChangeEventArgs> CheckedChange;
 
-        /// <summary>A tap toggles the box, as on a device.</summary>
+        /// <summary>A tap toggles the button, as on a device.</summary>
         public override bool PerformClick()
         {
             Checked = !Checked;
-            CheckedChange?.Invoke(this, EventArgs.Empty);
+            CheckedChange?.Invoke(this, new CheckedChangeEventArgs(Checked));
             return base.PerformClick();
         }
+
+        public class CheckedChangeEventArgs(bool isChecked) : EventArgs
+        {
+            public bool IsChecked { get; } = isChecked;
+        }
     }
+
+    public class CheckBox(Context context) : CompoundButton(context) { }
 }
 
 namespace Xamarin.Essentials

@@ -150,6 +150,8 @@ namespace Java.Util
         public static Locale Default => new(System.Globalization.CultureInfo.CurrentCulture.TwoLetterISOLanguageName);
 
         public string Language { get; } = language;
+
+        public string ToLanguageTag() => Language;
     }
 }
 

@@ -19,6 +19,7 @@ namespace Android.Views
     {
         int ItemId { get; }
         View ActionView { get; }
+        Android.Graphics.Drawables.Drawable Icon { get; }
     }
 
     public interface IMenu
@@ -32,7 +33,10 @@ namespace Android.Views
 
         public IMenuItem FindItem(int id) => Items.FirstOrDefault(i => i.ItemId == id);
 
-        public record Item(int ItemId, View ActionView) : IMenuItem;
+        public record Item(int ItemId, View ActionView) : IMenuItem
+        {
+            public Android.Graphics.Drawables.Drawable Icon { get; } = new();
+        }
     }
 
     /// <summary>Adds a menu resource's items; an item's action view is made from its class.</summary>
@@ -86,8 +90,12 @@ namespace AndroidX.Activity
         public override bool OnCreateOptionsMenu(IMenu menu)
         {
             _menuProviders.ForEach(p => p.OnCreateMenu(menu, MenuInflater));
+            Fragments.Where(f => f.HasOptionsMenu).ToList().ForEach(f => f.OnCreateOptionsMenu(menu, MenuInflater));
             return true;
         }
+
+        public override bool OnMenuItemSelected(int featureId, IMenuItem item)
+            => base.OnMenuItemSelected(featureId, item) || _menuProviders.Any(p => p.OnMenuItemSelected(item));
     }
 }
 
@@ -123,6 +131,8 @@ namespace AndroidX.RecyclerView.Widget
         public int ItemViewCacheSize { get; private set; }
 
         public void SetItemViewCacheSize(int size) => ItemViewCacheSize = size;
+
+        public void ScrollToPosition(int position) { }
     }
 }
 
@@ -136,6 +146,9 @@ namespace MvvmCross.DroidX.RecyclerView
         private IEnumerable _itemsSource;
 
         public int ItemTemplateId { get; set; }
+
+        /// <summary>Picks each item's layout; without one, every row has ItemTemplateId.</summary>
+        public ItemTemplates.IMvxTemplateSelector ItemTemplateSelector { get; set; }
 
         public ICommand ItemClick { get; set; }
 
@@ -153,17 +166,37 @@ namespace MvvmCross.DroidX.RecyclerView
 
         private void Changed(object sender, NotifyCollectionChangedEventArgs e) => MakeRows();
 
+        /// <summary>All rows change at once, so no one sees a list half made.</summary>
         private void MakeRows()
         {
-            RemoveAllViews();
+            var rows = new List<View>();
             foreach (var item in _itemsSource?.Cast<object>().ToList() ?? new())
             {
-                var row = LayoutInflater.Inflate(Context, ItemTemplateId, (view, line) => MvxBinder.Bind(view, line, item));
+                var layout = ItemTemplateSelector is { } selector ? selector.GetItemLayoutId(selector.GetItemViewType(item)) : ItemTemplateId;
+                var row = LayoutInflater.Inflate(Context, layout, (view, line) => MvxBinder.Bind(view, line, item));
                 row.Click += (_, _) => { if (ItemClick?.CanExecute(item) == true) ItemClick.Execute(item); };
-                AddView(row);
+                rows.Add(row);
             }
+            ReplaceViews(rows);
         }
     }
+}
+
+namespace MvvmCross.DroidX.RecyclerView.ItemTemplates
+{
+    public interface IMvxTemplateSelector
+    {
+        int ItemTemplateId { get; set; }
+        int GetItemViewType(object forItemObject);
+        int GetItemLayoutId(int fromViewType);
+    }
+}
+
+namespace Google.Android.Material.Chip
+{
+    public class Chip(Context context) : global::Android.Widget.CheckBox(context) { }
+
+    public class ChipGroup(Context context) : ViewGroup(context) { }
 }
 
 namespace MvvmCross.Platforms.Android.Presenters.Attributes

@@ -139,3 +139,13 @@ namespace MvvmCross.Platforms.Android.Core
         protected virtual void FillValueConverters(IMvxValueConverterRegistry registry) { }
     }
 }
+
+namespace MvvmCross
+{
+    /// <summary>Keeps members from the linker, which this build does not run.</summary>
+    [AttributeUsage(AttributeTargets.All)]
+    public class PreserveAttribute : Attribute
+    {
+        public bool AllMembers { get; set; }
+    }
+}

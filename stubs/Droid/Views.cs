@@ -23,7 +23,7 @@ using MvvmCross.ViewModels;
 
 namespace Android.Views
 {
-    public static class LayoutInflater
+    public class LayoutInflater
     {
         private static readonly XNamespace Res = Android.Content.Res.Resources.AndroidNs;
         private static readonly XNamespace App = "http://schemas.android.com/apk/res-auto";
@@ -51,8 +51,12 @@ namespace Android.Views
             if ((string)element.Attribute(Res + "text") is { } text && view is Android.Widget.TextView textView)
                 textView.Text = text.StartsWith("@string/")
                     ? context.Resources.GetString(context.Resources.GetIdentifier(text[8..], "string", context.PackageName)) : text;
+            if ((string)element.Attribute(App + "menu") is { } menu && view is Google.Android.Material.BottomNavigation.BottomNavigationView navigation)
+                new MenuInflater(context).Inflate(context.Resources.GetIdentifier(menu.Split('/').Last(), "menu", context.PackageName), navigation.Menu);
             if ((string)element.Attribute(App + "MvxItemTemplate") is { } template && view is MvvmCross.DroidX.RecyclerView.MvxRecyclerView list)
                 list.ItemTemplateId = context.Resources.GetIdentifier(template.Split('/').Last(), "layout", context.PackageName);
+            if ((string)element.Attribute(App + "MvxTemplateSelector") is { } selector && view is MvvmCross.DroidX.RecyclerView.MvxRecyclerView selecting)
+                selecting.ItemTemplateSelector = (MvvmCross.DroidX.RecyclerView.ItemTemplates.IMvxTemplateSelector)Activator.CreateInstance(Type.GetType(selector, true));
             foreach (var child in element.Elements())
                 ((ViewGroup)view).AddView(Make(context, child, bind));
             if ((string)element.Attribute(App + "MvxBind") is { } line)
@@ -62,7 +66,11 @@ namespace Android.Views
 
         /// <summary>A view of the class that a layout or menu names.</summary>
         internal static View Create(Context context, string name)
-            => (View)Activator.CreateInstance(ViewType(name) ?? throw new InvalidOperationException("No view class " + name), context);
+        {
+            var type = ViewType(name) ?? throw new InvalidOperationException("No view class " + name);
+            return (View)(type.GetConstructor(new[] { typeof(Context) }) is { } plain
+                ? plain.Invoke(new object[] { context }) : Activator.CreateInstance(type, context, null));
+        }
 
         private static readonly Dictionary<string, Type> Found = new();
 
@@ -79,7 +87,7 @@ namespace Android.Views
 
         private static Type Find(string name) => ViewAssemblies.SelectMany(a => a.GetTypes())
             .FirstOrDefault(t => typeof(View).IsAssignableFrom(t) && (name.Contains('.')
-                ? string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase)
+                ? string.Equals(t.FullName, name.StartsWith("com.") ? name[4..] : name, StringComparison.OrdinalIgnoreCase)
                 : Namespaces.Any(n => t.FullName == n + "." + name)));
     }
 }
@@ -118,16 +126,21 @@ namespace MvvmCross.Platforms.Android.Binding
                     var property = view.GetType().GetProperty(target) ?? throw new InvalidOperationException($"{view.GetType().Name} has no {target}");
                     set = value => property.SetValue(view, value);
                     var changed = view.GetType().GetEvent(target + "Change") ?? view.GetType().GetEvent(target + "Changed");
-                    changed?.AddEventHandler(view, new EventHandler((_, _) =>
+                    changed?.AddEventHandler(view, Delegate.CreateDelegate(changed.EventHandlerType, new WriteBack(() =>
                     {
                         Path(dataContext, path, out var owner);
                         owner.Item1?.GetType().GetProperty(owner.Item2)?.SetValue(owner.Item1, property.GetValue(view));
-                    }));
+                    }), typeof(WriteBack).GetMethod(nameof(WriteBack.Handle))));
                 }
                 set(Read());
                 if (dataContext is INotifyPropertyChanged source)
                     source.PropertyChanged += (_, e) => { if (e.PropertyName == path.Split('.')[0] || path == ".") set(Read()); };
             }
+        }
+
+        private class WriteBack(Action write)
+        {
+            public void Handle(object sender, EventArgs e) => write();
         }
 
         private static object Path(object source, string path, out (object, string) owner)
@@ -159,6 +172,8 @@ namespace MvvmCross.Platforms.Android.Views
 
         protected override void OnCreate(Bundle bundle)
         {
+            if (ViewModel == null && bundle != null && Mvx.IoCProvider.CanResolve<IMvxSingleViewModelCache>())
+                ViewModel = Mvx.IoCProvider.Resolve<IMvxSingleViewModelCache>().GetAndClear(bundle) as TViewModel;
             if (ViewModel == null)
             {
                 ViewModel = (TViewModel)Mvx.IoCProvider.IoCConstruct(typeof(TViewModel));
@@ -172,11 +187,24 @@ namespace MvvmCross.Platforms.Android.Views
         public override void SetContentView(int layoutResId)
             => SetContentView(LayoutInflater.Inflate(this, layoutResId, (view, line) => MvxBinder.Bind(view, line, ViewModel)));
 
+        protected override void OnSaveInstanceState(Bundle outState)
+        {
+            if (Mvx.IoCProvider.CanResolve<IMvxSingleViewModelCache>())
+                Mvx.IoCProvider.Resolve<IMvxSingleViewModelCache>().Cache(ViewModel, outState);
+        }
+
         protected override void OnStart() { base.OnStart(); ViewModel.ViewAppearing(); }
         protected override void OnResume() { base.OnResume(); ViewModel.ViewAppeared(); }
         protected override void OnPause() { ViewModel.ViewDisappearing(); base.OnPause(); }
         protected override void OnStop() { ViewModel.ViewDisappeared(); base.OnStop(); }
         protected override void OnDestroy() { ViewModel.ViewDestroy(IsFinishing); base.OnDestroy(); }
+    }
+
+    /// <summary>Keeps an activity's view model while the activity is made again.</summary>
+    public interface IMvxSingleViewModelCache
+    {
+        void Cache(IMvxViewModel toCache, Bundle bundle);
+        IMvxViewModel GetAndClear(Bundle bundle);
     }
 
     /// <summary>Shows its layout, then runs the app's start.</summary>
@@ -204,24 +232,55 @@ namespace MvvmCross.Platforms.Android.Views
 
 namespace MvvmCross.Platforms.Android.Presenters
 {
-    using MvvmCross.Platforms.Android.Views;
+    using AndroidX.Fragment.App;
+    using AndroidX.ViewPager.Widget;
+    using MvvmCross.Platforms.Android.Presenters.Attributes;
+    using MvvmCross.Platforms.Android.Views.Fragments;
 
-    /// <summary>Launches the activity whose view model type is the one shown.</summary>
+    /// <summary>
+    /// Launches the activity whose view model is of the type shown, finishing the others when the
+    /// bundle asks to clear the back stack; a fragment with the tab-layout presentation becomes a
+    /// page of its host activity's pager.
+    /// </summary>
     public class MvxAndroidViewPresenter(IEnumerable<Assembly> viewAssemblies) : IMvxViewPresenter
     {
         public Task<bool> Show(IMvxViewModel viewModel, IMvxBundle presentationBundle)
         {
             var view = viewAssemblies.SelectMany(a => a.GetTypes()).FirstOrDefault(t => !t.IsAbstract && ViewModelOf(t) == viewModel.GetType())
                 ?? throw new InvalidOperationException("No view for " + viewModel.GetType().Name);
-            AndroidSystem.Launch(view, a => view.GetProperty("ViewModel").SetValue(a, viewModel));
+            if (typeof(Fragment).IsAssignableFrom(view))
+                ShowPage(view, viewModel);
+            else
+                AndroidSystem.Launch(view, a => view.GetProperty("ViewModel").SetValue(a, viewModel),
+                    presentationBundle?.Data.TryGetValue("ClearBackStack", out var clear) == true && clear == "True");
             return Task.FromResult(true);
         }
 
+        private static void ShowPage(Type view, IMvxViewModel viewModel)
+        {
+            var presentation = view.GetCustomAttributes<MvxTabLayoutPresentationAttribute>().First(a => a.ActivityHostViewModelType != null);
+            var host = AndroidSystem.Launched.Last(a => ViewModelOf(a.GetType()) == presentation.ActivityHostViewModelType);
+            var pager = host.FindViewById<ViewPager>(presentation.ViewPagerResourceId);
+            var fragment = (MvxFragment)Activator.CreateInstance(view);
+            fragment.ViewModel = viewModel;
+            fragment.Activity = host;
+            host.Fragments.Add(fragment);
+            fragment.OnCreate(null);
+            fragment.View = fragment.OnCreateView(new LayoutInflater(), pager, null);
+            viewModel.ViewCreated();
+            pager.AddPage(fragment);
+            if (fragment.HasOptionsMenu && host.OptionsMenu != null)
+                host.InvalidateOptionsMenu();
+            viewModel.ViewAppearing();
+            viewModel.ViewAppeared();
+        }
+
+        /// <summary>The type of the most derived ViewModel property, as MvvmCross finds a view's view model.</summary>
         private static Type ViewModelOf(Type type)
         {
             for (; type != null; type = type.BaseType)
-                if (type.IsGenericType && type.GetGenericTypeDefinition() == typeof(MvxActivity<>))
-                    return type.GetGenericArguments()[0];
+                if (type.GetProperty("ViewModel", BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly) is { } property)
+                    return property.PropertyType;
             return null;
         }
     }
@@ -238,11 +297,18 @@ namespace CheeseBind
     public static class Cheeseknife
     {
         /// <summary>Sets each [BindView] field of the activity to its view with that id.</summary>
-        public static void Bind(Activity activity)
+        public static void Bind(Activity activity) => Set(activity, id => activity.FindViewById<View>(id));
+
+        /// <summary>Sets each [BindView] field of the target to its view with that id in the view.</summary>
+        public static void Bind(object target, View view) => Set(target, id => view.FindViewById<View>(id));
+
+        public static void Reset(object target) => Set(target, id => null);
+
+        private static void Set(object target, Func<int, View> find)
         {
-            foreach (var field in activity.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
+            foreach (var field in target.GetType().GetFields(BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public))
                 if (field.GetCustomAttribute<BindViewAttribute>() is { } bind)
-                    field.SetValue(activity, activity.FindViewById<View>(bind.Id));
+                    field.SetValue(target, find(bind.Id));
         }
     }
 }

@@ -83,6 +83,7 @@ namespace Android.Views
     {
         public Context Context { get; } = context;
         public int Id { get; set; }
+        public object Tag { get; set; }
         public ViewGroup.LayoutParams LayoutParameters { get; set; }
         public Android.Graphics.Color? BackgroundColor { get; private set; }
         public event EventHandler Click;
@@ -106,6 +107,8 @@ namespace Android.Views
         public void AddView(View child) => _children = [.. _children, child];
 
         public void RemoveAllViews() => _children = new();
+
+        internal void ReplaceViews(List<View> views) => _children = views;
 
         public class LayoutParams(int width, int height)
         {

@@ -4,6 +4,8 @@ using Android.Views;
 using Android.Webkit;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
+using AndroidX.ViewPager.Widget;
+using Google.Android.Material.Chip;
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Droid;
 using BabyNameGenerator.Droid.Views;
@@ -96,10 +98,88 @@ public class DroidTests
         france.PerformClick();
         Views(select.FindViewById<View>(Android.Resource.Id.Content)).OfType<Button>().Single(b => b.Text == "Continue").PerformClick();
 
-        await TestSetup.Until(() => SettingsService.Version == Constants.REQUIRED_VERSION);
-        Assert.Equal("FR", SettingsService.SelectedCountry);
+        await TestSetup.Until(() => AndroidSystem.Top is MainActivity && AndroidSystem.Activities.Count == 1);
+        Assert.Equal(("FR", Constants.REQUIRED_VERSION), (SettingsService.SelectedCountry, SettingsService.Version));
         var names = Mvx.IoCProvider.Resolve<IDatabaseService>().Connection.Table<NameEntity>();
         Assert.True(await names.CountAsync() > 0);
+    }
+
+    [Fact]
+    public async Task RankingAlternatesTheBestRatedGirlsAndBoys_AndTheBoyChipKeepsTheBoys()
+    {
+        var ranking = await MainPage<RankingFragment>();
+        var list = ranking.View.FindViewById<ViewGroup>(Resource.Id.recyclerView);
+        await TestSetup.Until(() => list.Children.Count > 0);
+        var names = await Mvx.IoCProvider.Resolve<IDatabaseService>().Connection.Table<NameEntity>().ToListAsync();
+        string[] Best(Gender gender) => names.Where(n => n.Gender == gender).OrderByDescending(n => n.Rate).ThenBy(n => n.Name).Select(n => n.Name).ToArray();
+        string[] Shown() => list.Children.OfType<TextView>().Select(t => t.Text).ToArray();
+        Assert.Equal(Best(Gender.Female).Zip(Best(Gender.Male), (girl, boy) => new[] { girl, boy }).SelectMany(pair => pair), Shown());
+
+        Views(ranking.View).OfType<Chip>().Single(c => c.Text == "Boy").PerformClick();
+        await TestSetup.Until(() => Shown().Length == Best(Gender.Male).Length);
+        Assert.Equal(Best(Gender.Male), Shown());
+    }
+
+    [Fact]
+    public async Task FavoritesSortByTheMenu_AndDeleteRemovesTheStoredFavorite()
+    {
+        var favorites = await MainPage<FavoriteFragment>(new FavoriteEntity { Name = "Anna", Country = "FR", NameId = Guid.NewGuid(), Date = DateTime.Today.AddDays(-1) },
+            new FavoriteEntity { Name = "Zoe", Country = "FR", NameId = Guid.NewGuid(), Date = DateTime.Today });
+        var list = favorites.View.FindViewById<ViewGroup>(Resource.Id.recyclerView);
+        string[] Shown() => list.Children.Select(row => Views(row).OfType<TextView>().First().Text).ToArray();
+        await TestSetup.Until(() => list.Children.Count == 2);
+
+        var main = AndroidSystem.Top;
+        main.OnMenuItemSelected(0, main.OptionsMenu.FindItem(Resource.Id.sortNameZA));
+        Assert.Equal(["Zoe", "Anna"], Shown());
+        main.OnMenuItemSelected(0, main.OptionsMenu.FindItem(Resource.Id.sortGenderFM));
+        Assert.Equal(["Anna", "Zoe"], Shown());
+        main.OnMenuItemSelected(0, main.OptionsMenu.FindItem(Resource.Id.sortGenderMF));
+        Assert.Equal(["Zoe", "Anna"], Shown());
+        main.OnMenuItemSelected(0, main.OptionsMenu.FindItem(Resource.Id.sortNameAZ));
+        Assert.Equal(["Anna", "Zoe"], Shown());
+
+        Views(list.Children[0]).OfType<Button>().Single().PerformClick();
+        Assert.Equal(["Zoe"], Shown());
+        var stored = Mvx.IoCProvider.Resolve<IDatabaseService>().Connection.Table<FavoriteEntity>();
+        await TestSetup.Until(async () => await stored.CountAsync() == 1);
+        Assert.Equal("Zoe", (await stored.FirstAsync()).Name);
+    }
+
+    [Fact]
+    public async Task SettingsShowTheVersion_AndOpenTheCountryChoiceToSave()
+    {
+        AlertDialog.Showing.Clear();
+        var settings = await MainPage<SettingsFragment>();
+        var buttons = Views(settings.View).OfType<Button>().ToList();
+
+        buttons.Single(b => b.Text == "Information").PerformClick();
+        Assert.Equal("Baby Name Generator", AlertDialog.Showing.Single().Title);
+        Assert.Contains("Version: ", AlertDialog.Showing.Single().Message);
+
+        buttons.Single(b => b.Text == "Country").PerformClick();
+        await TestSetup.Until(() => AndroidSystem.Top is SelectCountryActivity);
+        Assert.Contains(Views(AndroidSystem.Top.FindViewById<View>(Android.Resource.Id.Content)), v => v is Button { Text: "Save" });
+    }
+
+    /// <summary>
+    /// Starts with consent and France's names stored, and the favourites given, as the update
+    /// screen does on a later start; returns the main screen's page of the type.
+    /// </summary>
+    private static async Task<T> MainPage<T>(params FavoriteEntity[] favorites) where T : AndroidX.Fragment.App.Fragment
+    {
+        Environment.SetEnvironmentVariable("BABYNAMES_FILES_DIR", Directory.CreateTempSubdirectory().FullName);
+        CrossConnectivity.Current.IsConnected = true;
+        SettingsService.IsPrivacyConfirmed = true;
+        SettingsService.SelectedCountry = "FR";
+        SettingsService.Version = 0;
+        await StartApplication();
+        await Mvx.IoCProvider.Resolve<IDatabaseService>().Connection.InsertAllAsync(favorites);
+        AndroidSystem.Launch(typeof(UpdateActivity));
+        await TestSetup.Until(() => AndroidSystem.Top is MainActivity);
+        var pager = AndroidSystem.Top.FindViewById<ViewPager>(Resource.Id.viewpager);
+        await TestSetup.Until(() => pager.Pages.OfType<T>().Any());
+        return pager.Pages.OfType<T>().Single();
     }
 
     /// <summary>

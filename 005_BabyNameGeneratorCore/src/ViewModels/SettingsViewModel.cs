@@ -35,6 +35,9 @@ namespace BabyNameGenerator.Core.ViewModels
         #endregion
 
         #region Public
+        public EventHandler NightModeChangeEvent { get; set; }
+        public EventHandler EnglishLanguageChangeEvent { get; set; }
+
         public IMvxCommand RateAppCommand =>
            _rateAppCommand ?? (_rateAppCommand = new MvxCommand(() =>
            {

@@ -1,5 +1,6 @@
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Core.ViewModels;
+using BabyNameGenerator.Model;
 using CheeseBind;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.Platforms.Android.Binding.BindingContext;
@@ -15,6 +16,8 @@ namespace BabyNameGenerator.Droid.Views
     public abstract class BaseFragment : MvxFragment
     {
         protected abstract int FragmentId { get; }
+
+        public string TAG => GetType().Name;
 
         public override Android.Views.View OnCreateView(Android.Views.LayoutInflater inflater, Android.Views.ViewGroup container, Android.OS.Bundle savedInstanceState)
         {
@@ -57,6 +60,20 @@ namespace BabyNameGenerator.Droid.Views
             {
                 menuItem?.Icon.SetColorFilter(color, Android.Graphics.PorterDuff.Mode.SrcAtop);
             }
+        }
+
+        /// <summary>
+        /// A checkable chip with the text; its tag is the value that Chip_CheckedChange reads.
+        /// </summary>
+        protected Google.Android.Material.Chip.Chip GetChip(string text, string tag)
+        {
+            var chip = new Google.Android.Material.Chip.Chip(Activity) { Text = text, Tag = tag };
+            chip.CheckedChange += Chip_CheckedChange;
+            return chip;
+        }
+
+        protected virtual void Chip_CheckedChange(object sender, Android.Widget.CompoundButton.CheckedChangeEventArgs e)
+        {
         }
 
         protected string GetTranslation(LanguageKey languageKey)

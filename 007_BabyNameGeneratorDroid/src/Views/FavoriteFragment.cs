@@ -3,6 +3,8 @@ using Android.Runtime;
 using Android.Views;
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Core.ViewModels;
+using BabyNameGenerator.Model;
+using BabyNameGenerator.Service;
 using CheeseBind;
 using MvvmCross.Binding.BindingContext;
 using MvvmCross.DroidX.RecyclerView;
@@ -46,19 +48,19 @@ namespace BabyNameGenerator.Droid.Views
             switch (item.ItemId)
             {
                 case Resource.Id.sortNameAZ:
-                    SettingsService.SelectedSortType = SortType.NameAZ;
+                    SettingsService.SelectedSortType = SortType.NameAsc;
                     ViewModel.SortNames();
                     return true;
                 case Resource.Id.sortNameZA:
-                    SettingsService.SelectedSortType = SortType.NameZA;
+                    SettingsService.SelectedSortType = SortType.NameDesc;
                     ViewModel.SortNames();
                     return true;
                 case Resource.Id.sortGenderFM:
-                    SettingsService.SelectedSortType = SortType.GenderFM;
+                    SettingsService.SelectedSortType = SortType.DateAsc;
                     ViewModel.SortNames();
                     return true;
                 case Resource.Id.sortGenderMF:
-                    SettingsService.SelectedSortType = SortType.GenderMF;
+                    SettingsService.SelectedSortType = SortType.DateDesc;
                     ViewModel.SortNames();
                     return true;
                 default:
@@ -76,8 +78,8 @@ namespace BabyNameGenerator.Droid.Views
                 // attach throws.
                 if (value)
                 {
-                    (Activity as MainActivity).SetToolbar(GetTranslation(LanguageKey.favorites), false);
-                    (Activity as MainActivity).bottomNavigation.SelectedItemId = Resource.Id.navigation_favorite;
+                    (Activity as MainActivity).SetToolbar(GetTranslation(LanguageKey.FavoriteNames), false);
+                    (Activity as MainActivity).bottomNavigation.SelectedItemId = Resource.Id.action_favorites;
                 }
             }
         }

@@ -51,7 +51,7 @@ namespace BabyNameGenerator.Droid.Views
         {
             HasOptionsMenu = true;
             var view = base.OnCreateView(inflater, container, savedInstanceState);
-            (Activity as MainActivity).SetToolbar(ViewModel.GetTranslation(LanguageKey.generator), false);
+            (Activity as MainActivity).SetToolbar(ViewModel.GetTranslation(LanguageKey.BabyNames), false);
             // Book mode shows a plain list; any other type uses the swipeable card stack and its
             // events.
             if (SettingsService.GeneratorType == GeneratorType.Book)
@@ -79,8 +79,8 @@ namespace BabyNameGenerator.Droid.Views
                 // The setter can run before the fragment is attached, when Activity is still null.
                 if (value && Activity != null)
                 {
-                    (Activity as MainActivity).SetToolbar(GetTranslation(LanguageKey.generator), false);
-                    (Activity as MainActivity).bottomNavigation.SelectedItemId = Resource.Id.navigation_generator;
+                    (Activity as MainActivity).SetToolbar(GetTranslation(LanguageKey.BabyNames), false);
+                    (Activity as MainActivity).bottomNavigation.SelectedItemId = Resource.Id.action_generator;
                 }
             }
         }

@@ -8,6 +8,7 @@ using Google.Android.Material.BottomNavigation;
 using Plugin.CurrentActivity;
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Core.ViewModels;
+using BabyNameGenerator.Model;
 using BabyNameGenerator.Droid.Common;
 
 namespace BabyNameGenerator.Droid.Views
@@ -18,7 +19,7 @@ namespace BabyNameGenerator.Droid.Views
     [Activity(Theme = "@style/AppTheme", ScreenOrientation = Android.Content.PM.ScreenOrientation.Portrait, LaunchMode = Android.Content.PM.LaunchMode.SingleTop)]
     public class MainActivity : BaseActivity<MainViewModel>, BottomNavigationView.IOnNavigationItemSelectedListener
     {
-        [BindView(Resource.Id.view_pager)]
+        [BindView(Resource.Id.viewpager)]
         private CustomViewPager viewPager;
 
         [BindView(Resource.Id.bottom_navigation)]
@@ -87,10 +88,10 @@ namespace BabyNameGenerator.Droid.Views
 
         private void InitAuditApp()
         {
-            ((AuditApp.Android.AndroidPlaystoreAudit)AuditApp.Android.AndroidPlaystoreAudit.Instance).PromptTitle = ViewModel.GetTranslation(LanguageKey.AuditPromptTitle);
-            ((AuditApp.Android.AndroidPlaystoreAudit)AuditApp.Android.AndroidPlaystoreAudit.Instance).ReviewAppStoreButtonText = ViewModel.GetTranslation(LanguageKey.AuditPromptReviewButtonText);
-            ((AuditApp.Android.AndroidPlaystoreAudit)AuditApp.Android.AndroidPlaystoreAudit.Instance).RemindLaterButtonText = ViewModel.GetTranslation(LanguageKey.AuditPromptRemindMeLaterButtonText);
-            ((AuditApp.Android.AndroidPlaystoreAudit)AuditApp.Android.AndroidPlaystoreAudit.Instance).DontRemindButtonText = ViewModel.GetTranslation(LanguageKey.AuditPromptDontAskAgainButtonText);
+            ((AuditApp.Android.AndroidPlaystoreAudit)AuditApp.Android.AndroidPlaystoreAudit.Instance).PromptTitle = ViewModel.GetTranslation(LanguageKey.DoYouLikeOurApp);
+            ((AuditApp.Android.AndroidPlaystoreAudit)AuditApp.Android.AndroidPlaystoreAudit.Instance).ReviewAppStoreButtonText = ViewModel.GetTranslation(LanguageKey.ReviewApp);
+            ((AuditApp.Android.AndroidPlaystoreAudit)AuditApp.Android.AndroidPlaystoreAudit.Instance).RemindLaterButtonText = ViewModel.GetTranslation(LanguageKey.RemindMeLater);
+            ((AuditApp.Android.AndroidPlaystoreAudit)AuditApp.Android.AndroidPlaystoreAudit.Instance).DontRemindButtonText = ViewModel.GetTranslation(LanguageKey.DontRemindMe);
             AuditApp.Android.AndroidPlaystoreAudit.Instance.Run(this);
         }
     }

@@ -46,8 +46,8 @@ namespace BabyNameGenerator.Droid.Views
             OptimizeRecyclerView(recyclerView);
 
             // The chip tags "male" and "female" are the values SetData receives as the gender.
-            chipGroup.AddView(GetChip(GetTranslation(LanguageKey.ranking_title_male), "male"));
-            chipGroup.AddView(GetChip(GetTranslation(LanguageKey.ranking_title_female), "female"));
+            chipGroup.AddView(GetChip(GetTranslation(LanguageKey.Boy), "male"));
+            chipGroup.AddView(GetChip(GetTranslation(LanguageKey.Girl), "female"));
 
             return view;
         }

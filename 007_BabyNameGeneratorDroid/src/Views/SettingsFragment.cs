@@ -4,6 +4,8 @@ using Android.Runtime;
 using Android.Views;
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Core.ViewModels;
+using BabyNameGenerator.Model;
+using BabyNameGenerator.Service;
 using MvvmCross.Binding.BindingContext;
 
 namespace BabyNameGenerator.Droid.Views
@@ -24,14 +26,14 @@ namespace BabyNameGenerator.Droid.Views
             base.OnCreate(savedInstanceState);
             ViewModel.NightModeChangeEvent += NightModeChangeEvent_Handler;
             ViewModel.EnglishLanguageChangeEvent += EnglishLanguageChangeEvent_Handler;
-            ViewModel.RecreateAppEvent += RecreateAppEvent_Handler;
+            ViewModel.RestartAppEvent += RecreateAppEvent_Handler;
         }
 
         public override void OnDestroy()
         {
             ViewModel.NightModeChangeEvent -= NightModeChangeEvent_Handler;
             ViewModel.EnglishLanguageChangeEvent -= EnglishLanguageChangeEvent_Handler;
-            ViewModel.RecreateAppEvent -= RecreateAppEvent_Handler;
+            ViewModel.RestartAppEvent -= RecreateAppEvent_Handler;
             base.OnDestroy();
         }
 
@@ -43,8 +45,8 @@ namespace BabyNameGenerator.Droid.Views
                 base.UserVisibleHint = value;
                 if (value)
                 {
-                    (Activity as MainActivity).SetToolbar(GetTranslation(LanguageKey.settings), false);
-                    (Activity as MainActivity).bottomNavigation.SelectedItemId = Resource.Id.navigation_settings;
+                    (Activity as MainActivity).SetToolbar(GetTranslation(LanguageKey.Settings), false);
+                    (Activity as MainActivity).bottomNavigation.SelectedItemId = Resource.Id.action_settings;
                 }
             }
         }

@@ -6,6 +6,7 @@ using Android.Views;
 using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using AndroidX.ViewPager.Widget;
+using Google.Android.Material.Tabs;
 using BabyNameGenerator.Droid;
 using BabyNameGenerator.Droid.Views;
 using BabyNameGenerator.Service;
@@ -36,12 +37,14 @@ await Shows<MainActivity>();
 
 var main = (MainActivity)AndroidSystem.Top;
 var pager = main.FindViewById<ViewPager>(Resource.Id.viewpager);
-while (pager.Pages.Count < 3) await Task.Delay(10);
-foreach (var item in new[] { Resource.Id.action_generator, Resource.Id.action_favorites, Resource.Id.action_settings })
+while (pager.Pages.Count < 4) await Task.Delay(10);
+foreach (var item in new[] { Resource.Id.action_favorites, Resource.Id.action_settings, Resource.Id.action_generator })
 {
     main.bottomNavigation.SelectedItemId = item;
     Console.WriteLine("  tab " + pager.Pages[pager.CurrentItem].GetType().Name);
 }
+main.FindViewById<TabLayout>(Resource.Id.tabs).GetTabAt(1).Select();
+Console.WriteLine("  tab " + pager.Pages[pager.CurrentItem].GetType().Name);
 
 static async Task Shows<T>() where T : Activity
 {

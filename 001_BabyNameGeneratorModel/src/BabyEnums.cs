@@ -147,6 +147,8 @@ namespace BabyNameGenerator.Model
 		NoServerConnectionInfo,
 	}
 
+	public enum GeneratorType { Cards, List }
+
 	/// <summary>
 	/// Matches the NameAZ, NameZA, DateUp and DateDown labels.
 	/// </summary>

@@ -35,6 +35,7 @@ namespace BabyNameGenerator.Service
         private static readonly string IS_NIGHT_MODE = "6b006672-651a-4987-8902-3b6961a570ef";
         private static readonly string IS_ENGLISH_LANGUAGE = "a00d9101-1d40-4b66-a39d-eb6338a79a6f";
         private static readonly string DEFAULT_LANGUAGE = "faeda523-d249-4f14-b7aa-024dae443c9e";
+        private static readonly string GENERATOR_TYPE = "85111b1c-aaaa-4ab5-a80a-8a004f2fb27a";
 
         private static ISettings AppSettings => CrossSettings.Current;
 
@@ -44,6 +45,12 @@ namespace BabyNameGenerator.Service
             set => AppSettings.AddOrUpdateValue(IS_PURCHASE_VALIDATED, value);
         }
         
+        public static GeneratorType GeneratorType
+        {
+            get { return JsonConvert.DeserializeObject<GeneratorType>(AppSettings.GetValueOrDefault(GENERATOR_TYPE, ((int)GeneratorType.Cards).ToString())); }
+            set { AppSettings.AddOrUpdateValue(GENERATOR_TYPE, JsonConvert.SerializeObject(value)); }
+        }
+
         public static bool IsNightMode
         {
             get => AppSettings.GetValueOrDefault(IS_NIGHT_MODE, false);

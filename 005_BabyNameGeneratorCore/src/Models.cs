@@ -57,8 +57,6 @@ namespace BabyNameGenerator.Core
     /// </summary>
     public enum Gender { All, Male, Female }
 
-    public enum GeneratorType { Cards, List }
-
     /// <summary>
     /// The Asc and Desc members sort by Name or by the Date stored on each NameModel.
     /// </summary>

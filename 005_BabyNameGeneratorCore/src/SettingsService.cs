@@ -49,13 +49,6 @@ namespace BabyNameGenerator.Core
             set { AppSettings.AddOrUpdateValue(SELECTED_GENDER, JsonConvert.SerializeObject(value)); }
         }
 
-        private static readonly string GENERATOR_TYPE = "85111b1c-aaaa-4ab5-a80a-8a004f2fb27a";
-        public static GeneratorType GeneratorType
-        {
-            get { return JsonConvert.DeserializeObject<GeneratorType>(AppSettings.GetValueOrDefault(GENERATOR_TYPE, ((int)GeneratorType.Cards).ToString())); }
-            set { AppSettings.AddOrUpdateValue(GENERATOR_TYPE, JsonConvert.SerializeObject(value)); }
-        }
-
         private static readonly string IS_ENGLISH_LANGUAGE = "a00d9101-1d40-4b66-a39d-eb6338a79a6f";
         public static bool IsEnglishLanguage
         {

@@ -2,6 +2,7 @@
 // MvvmCross's fragments and their binding inflate (none is served here). A pager holds the
 // fragments that the presenter adds as its pages; a page change tells the fragments which one is
 // seen (UserVisibleHint), and the bottom navigation reports the item selected to its listener.
+using System;
 using System.Collections.Generic;
 using System.Linq;
 using Android.Content;
@@ -82,7 +83,22 @@ namespace AndroidX.ViewPager.Widget
 
 namespace Google.Android.Material.Tabs
 {
-    public class TabLayout(Context context) : ViewGroup(context) { }
+    /// <summary>A tab for each page of the pager it is set up with; selecting one shows its page.</summary>
+    public class TabLayout(Context context) : ViewGroup(context)
+    {
+        private AndroidX.ViewPager.Widget.ViewPager _pager;
+
+        public int TabCount => _pager?.Pages.Count ?? 0;
+
+        public void SetupWithViewPager(AndroidX.ViewPager.Widget.ViewPager viewPager) => _pager = viewPager;
+
+        public Tab GetTabAt(int index) => index < TabCount ? new Tab(() => _pager.SetCurrentItem(index, true)) : null;
+
+        public class Tab(Action select)
+        {
+            public void Select() => select();
+        }
+    }
 }
 
 namespace Google.Android.Material.BottomNavigation

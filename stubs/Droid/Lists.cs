@@ -125,14 +125,12 @@ namespace AndroidX.AppCompat.Widget
 
 namespace AndroidX.RecyclerView.Widget
 {
-    public class RecyclerView(Context context) : ViewGroup(context)
+    public partial class RecyclerView(Context context) : ViewGroup(context)
     {
         public bool HasFixedSize { get; set; }
         public int ItemViewCacheSize { get; private set; }
 
         public void SetItemViewCacheSize(int size) => ItemViewCacheSize = size;
-
-        public void ScrollToPosition(int position) { }
     }
 }
 

@@ -23,7 +23,7 @@ using MvvmCross.ViewModels;
 
 namespace Android.Views
 {
-    public class LayoutInflater
+    public partial class LayoutInflater
     {
         private static readonly XNamespace Res = Android.Content.Res.Resources.AndroidNs;
         private static readonly XNamespace App = "http://schemas.android.com/apk/res-auto";
@@ -87,7 +87,8 @@ namespace Android.Views
 
         private static Type Find(string name) => ViewAssemblies.SelectMany(a => a.GetTypes())
             .FirstOrDefault(t => typeof(View).IsAssignableFrom(t) && (name.Contains('.')
-                ? string.Equals(t.FullName, name.StartsWith("com.") ? name[4..] : name, StringComparison.OrdinalIgnoreCase)
+                ? string.Equals(t.FullName, name, StringComparison.OrdinalIgnoreCase)
+                    || name.StartsWith("com.") && string.Equals(t.FullName, name[4..], StringComparison.OrdinalIgnoreCase)
                 : Namespaces.Any(n => t.FullName == n + "." + name)));
     }
 }
@@ -269,6 +270,7 @@ namespace MvvmCross.Platforms.Android.Presenters
             fragment.View = fragment.OnCreateView(new LayoutInflater(), pager, null);
             viewModel.ViewCreated();
             pager.AddPage(fragment);
+            host.FindViewById<Google.Android.Material.Tabs.TabLayout>(presentation.TabLayoutResourceId)?.SetupWithViewPager(pager);
             if (fragment.HasOptionsMenu && host.OptionsMenu != null)
                 host.InvalidateOptionsMenu();
             viewModel.ViewAppearing();

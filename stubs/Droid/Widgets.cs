@@ -27,6 +27,13 @@ namespace Android.Graphics
     {
         public static Color White => new(unchecked((int)0xFFFFFFFF));
 
+        /// <summary>"#RRGGBB" or "#AARRGGBB".</summary>
+        public static Color ParseColor(string colorString)
+        {
+            var hex = colorString.TrimStart('#');
+            return new((int)Convert.ToUInt32(hex.Length == 6 ? "FF" + hex : hex, 16));
+        }
+
         public int ToArgb() => argb;
     }
 
@@ -154,8 +161,12 @@ namespace Android.Widget
     public class ImageView(Context context) : View(context)
     {
         public Android.Graphics.Color? ColorFilter { get; private set; }
+        public int ImageResource { get; private set; }
 
         public void SetColorFilter(Android.Graphics.Color color) => ColorFilter = color;
+        public void SetColorFilter(Android.Graphics.ColorFilter filter) => ColorFilter = ((Android.Graphics.BlendModeColorFilter)filter).Color;
+        public void SetColorFilter(Android.Graphics.Color color, Android.Graphics.PorterDuff.Mode mode) => ColorFilter = color;
+        public void SetImageResource(int resId) => ImageResource = resId;
     }
 
     public class ProgressBar(Context context) : View(context)

@@ -6,6 +6,7 @@ using Android.Widget;
 using AndroidX.AppCompat.Widget;
 using AndroidX.ViewPager.Widget;
 using Google.Android.Material.Chip;
+using Google.Android.Material.FloatingActionButton;
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Droid;
 using BabyNameGenerator.Droid.Views;
@@ -102,6 +103,36 @@ public class DroidTests
         Assert.Equal(("FR", Constants.REQUIRED_VERSION), (SettingsService.SelectedCountry, SettingsService.Version));
         var names = Mvx.IoCProvider.Resolve<IDatabaseService>().Connection.Table<NameEntity>();
         Assert.True(await names.CountAsync() > 0);
+    }
+
+    [Fact]
+    public async Task GeneratorRatesTheLikedAndDislikedCards_GoesBack_AndStoresTheFavourite()
+    {
+        Toast.Showing.Clear();
+        SettingsService.LastInterstitialDisplayDate = DateTime.UtcNow;
+        var generator = await MainPage<GeneratorFragment>();
+        var cards = generator.View.FindViewById<ViewGroup>(Resource.Id.cardStackView);
+        var buttons = Views(generator.View).OfType<Button>().ToList();
+        string Top() => cards.Children.FirstOrDefault()?.FindViewById<TextView>(Resource.Id.nameText).Text;
+        await TestSetup.Until(() => Top() != null);
+        var connection = Mvx.IoCProvider.Resolve<IDatabaseService>().Connection;
+        var names = await connection.Table<NameEntity>().ToListAsync();
+        async Task<long?> Rate(string name) => (await connection.Table<RateEntity>().ToListAsync()).SingleOrDefault(r => r.NameId == names.Single(n => n.Name == name).Id)?.Value;
+
+        var liked = Top();
+        buttons.Single(b => b.Text == "Like").PerformClick();
+        var disliked = Top();
+        Assert.NotEqual(liked, disliked);
+        buttons.Single(b => b.Text == "Dislike").PerformClick();
+        await TestSetup.Until(async () => await Rate(liked) == 1 && await Rate(disliked) == -1);
+
+        buttons.Single(b => b.Text == "Back").PerformClick();
+        Assert.Equal(disliked, Top());
+        var favourite = Views(generator.View).OfType<FloatingActionButton>().Single();
+        favourite.PerformClick();
+        await TestSetup.Until(async () => await Rate(disliked) == 0 && favourite.ColorFilter?.ToArgb() == System.Drawing.Color.FromArgb(204, 0, 0).ToArgb());
+        Assert.Equal(disliked, (await connection.Table<FavoriteEntity>().FirstAsync()).Name);
+        Assert.Contains("Added to favourites", Toast.Showing);
     }
 
     [Fact]

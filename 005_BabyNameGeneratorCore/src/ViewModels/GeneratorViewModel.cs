@@ -96,6 +96,12 @@ namespace BabyNameGenerator.Core.ViewModels
         public List<NameModel> Results { get; set; } = new List<NameModel>();
         public List<RateEntity> Ratings { get; set; } = new List<RateEntity>();
 
+        /// <summary>
+        /// The favourite button's colour while the card on screen is no favourite, as in a
+        /// ranking row.
+        /// </summary>
+        public System.Drawing.Color defaultColor = System.Drawing.Color.White;
+
         private List<NameModel> results = new List<NameModel>();
         private List<NameModel> maleNames;
         private List<NameModel> femaleNames;

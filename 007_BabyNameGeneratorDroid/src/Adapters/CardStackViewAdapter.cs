@@ -7,7 +7,9 @@ using MvvmCross.Plugin.Color.Platforms.Android;
 using System.Linq;
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Core.ViewModels;
-using XamarinItemTouchHelper;
+using BabyNameGenerator.Model;
+using BabyNameGenerator.Service;
+using BabyNameGenerator.Droid.Common;
 
 namespace BabyNameGenerator.Droid.Adapters
 {

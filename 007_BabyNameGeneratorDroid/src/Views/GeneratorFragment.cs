@@ -8,7 +8,8 @@ using Android.Views;
 using Android.Views.Animations;
 using Android.Widget;
 using BabyNameGenerator.Core;
-using BabyNameGenerator.Core.Models;
+using BabyNameGenerator.Model;
+using BabyNameGenerator.Service;
 using BabyNameGenerator.Core.ViewModels;
 using BabyNameGenerator.Droid.Adapters;
 using CheeseBind;
@@ -54,7 +55,7 @@ namespace BabyNameGenerator.Droid.Views
             (Activity as MainActivity).SetToolbar(ViewModel.GetTranslation(LanguageKey.BabyNames), false);
             // Book mode shows a plain list; any other type uses the swipeable card stack and its
             // events.
-            if (SettingsService.GeneratorType == GeneratorType.Book)
+            if (SettingsService.GeneratorType == GeneratorType.List)
             {
                 OptimizeRecyclerView(recyclerView);
             }
@@ -63,7 +64,9 @@ namespace BabyNameGenerator.Droid.Views
                 cardStackView = view.FindViewById<CardStackView>(Resource.Id.cardStackView);
                 SetupCardStackView();
                 ViewModel.BackEvent += BackEvent_Handler;
-                ViewModel.NextEvent += NextEvent_Handler;
+                ViewModel.SwipeEvent += NextEvent_Handler;
+                ViewModel.SetRateEvent += SetRateEvent_Handler;
+                ViewModel.UpdateAdapterEvent += UpdateAdapterEvent_Handler;
                 ViewModel.UpdateFavoriteIconColorEvent += UpdateFavoriteIconColorEvent_Handler;
             }
 
@@ -110,7 +113,9 @@ namespace BabyNameGenerator.Droid.Views
             // These handlers are only added in card mode; removing handlers that were never added
             // has no effect.
             ViewModel.BackEvent -= BackEvent_Handler;
-            ViewModel.NextEvent -= NextEvent_Handler;
+            ViewModel.SwipeEvent -= NextEvent_Handler;
+            ViewModel.SetRateEvent -= SetRateEvent_Handler;
+            ViewModel.UpdateAdapterEvent -= UpdateAdapterEvent_Handler;
             ViewModel.UpdateFavoriteIconColorEvent -= UpdateFavoriteIconColorEvent_Handler;
 
             base.OnDestroyView();
@@ -121,16 +126,46 @@ namespace BabyNameGenerator.Droid.Views
             cardStackView.Swipe();
         }
 
+        /// <summary>
+        /// The view model has new Results: the cards are bound again, from the position on.
+        /// </summary>
+        private void UpdateAdapterEvent_Handler(object sender, int position)
+        {
+            Activity.RunOnUiThread(() =>
+            {
+                adapter.NotifyDataSetChanged();
+                cardStackView.ScrollToPosition(position);
+            });
+        }
+
+        /// <summary>
+        /// Adds the change to the stored rating of the card on screen, or stores it as its first.
+        /// </summary>
+        private async void SetRateEvent_Handler(object sender, int value)
+        {
+            var nameId = ViewModel.Result.Entity.Id;
+            var rate = ViewModel.Ratings.FirstOrDefault(x => x.NameId == nameId);
+
+            if (rate != null)
+            {
+                await ViewModel.UpdateRate(new RateEntity(nameId, (int)rate.Value + value) { Id = rate.Id });
+            }
+            else
+            {
+                await ViewModel.AddRate(new RateEntity(nameId, value));
+            }
+        }
+
         private void BackEvent_Handler(object sender, EventArgs e)
         {
             cardStackView.Rewind();
         }
 
-        private void UpdateFavoriteIconColorEvent_Handler(object sender, BoolEventArgs e)
+        private void UpdateFavoriteIconColorEvent_Handler(object sender, bool e)
         {
             // A favourite is tinted red (204, 0, 0); otherwise the view model's default colour is
             // used.
-            Color color = (e.Value ? System.Drawing.Color.FromArgb(204, 0, 0).ToNativeColor() : ViewModel.defaultColor.ToNativeColor());
+            Color color = (e ? System.Drawing.Color.FromArgb(204, 0, 0).ToNativeColor() : ViewModel.defaultColor.ToNativeColor());
 
             if ((int)Build.VERSION.SdkInt >= 29)
             {
@@ -154,10 +189,7 @@ namespace BabyNameGenerator.Droid.Views
             public void OnCardAppeared(View p0, int p1)
             {
                 // p1 is the index of the card now on top and must be within Results.
-                _viewModel.Result = _viewModel.Results[p1];
-                // Favourites are matched by name text against Result's string form.
-                var exists = _viewModel.Favorites.Any(x => x.Name == _viewModel.Result.ToString());
-                _viewModel.UpdateFavoriteIconColorEvent?.Invoke(this, new BoolEventArgs(exists));
+                _viewModel.OnCardAppeared(p1);
             }
 
             public void OnCardCanceled()
@@ -191,7 +223,7 @@ namespace BabyNameGenerator.Droid.Views
                 // New items are appended after the current count, so the insert range starts at
                 // the old count.
                 var lastIndex = _viewModel.Results.Count;
-                var addedItemsSize = _viewModel.SetResults();
+                var addedItemsSize = _viewModel.SetData();
                 adapter.NotifyItemRangeInserted(lastIndex, addedItemsSize);
             }
         }

@@ -65,8 +65,9 @@ namespace BabyNameGenerator.Droid.Views
         }
 
         /// <summary>
-        /// Menu items map to pager pages 0, 1 and 2; any other id leaves the page unchanged but
-        /// still reports the item as handled.
+        /// Menu items map to the generator, favourites and settings pages (0, 2 and 3; the ranking
+        /// page, 1, is reached by its tab); any other id leaves the page unchanged but still
+        /// reports the item as handled.
         /// </summary>
         public bool OnNavigationItemSelected(IMenuItem menuItem)
         {
@@ -76,10 +77,10 @@ namespace BabyNameGenerator.Droid.Views
                     viewPager.SetCurrentItem(0, false);
                     break;
                 case Resource.Id.action_favorites:
-                    viewPager.SetCurrentItem(1, false);
+                    viewPager.SetCurrentItem(2, false);
                     break;
                 case Resource.Id.action_settings:
-                    viewPager.SetCurrentItem(2, false);
+                    viewPager.SetCurrentItem(3, false);
                     break;
             }
 

@@ -11,6 +11,7 @@ using BabyNameGenerator.Droid;
 using BabyNameGenerator.Droid.Views;
 using BabyNameGenerator.Service;
 using MvvmCross;
+using MvvmCross.DroidX.Material;
 
 AndroidSystem.Start<MainApplication>();
 // On a device the launcher's tap comes later; App.Initialize creates the tables without being
@@ -45,6 +46,11 @@ foreach (var item in new[] { Resource.Id.action_favorites, Resource.Id.action_se
 }
 main.FindViewById<TabLayout>(Resource.Id.tabs).GetTabAt(1).Select();
 Console.WriteLine("  tab " + pager.Pages[pager.CurrentItem].GetType().Name);
+
+Tap<Button>("Tags");
+while (MvxBottomSheetDialogFragment.Showing.Count == 0) await Task.Delay(10);
+Console.WriteLine("  sheet " + MvxBottomSheetDialogFragment.Showing[0].GetType().Name);
+MvxBottomSheetDialogFragment.Showing[0].Dismiss();
 
 static async Task Shows<T>() where T : Activity
 {

@@ -155,6 +155,43 @@ namespace MvvmCross.Platforms.Android.Views.Fragments
     }
 }
 
+namespace MvvmCross.DroidX.Material
+{
+    using MvvmCross.Platforms.Android.Views.Fragments;
+
+    /// <summary>A sheet over its activity until it is dismissed, as a swipe down does.</summary>
+    public abstract class MvxBottomSheetDialogFragment : MvxFragment
+    {
+        private static readonly List<MvxBottomSheetDialogFragment> Shown = new();
+
+        /// <summary>The sheets on screen, newest last.</summary>
+        public static IReadOnlyList<MvxBottomSheetDialogFragment> Showing { get { lock (Shown) return Shown.ToList(); } }
+
+        internal void Show() { lock (Shown) Shown.Add(this); }
+
+        public void Dismiss()
+        {
+            lock (Shown) Shown.Remove(this);
+            Activity.Fragments.Remove(this);
+            OnDestroyView();
+            OnDestroy();
+        }
+    }
+
+    public abstract class MvxBottomSheetDialogFragment<TViewModel> : MvxBottomSheetDialogFragment where TViewModel : class, IMvxViewModel
+    {
+        protected MvxBottomSheetDialogFragment() { }
+
+        protected MvxBottomSheetDialogFragment(System.IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) { }
+
+        public new TViewModel ViewModel
+        {
+            get => (TViewModel)base.ViewModel;
+            set => base.ViewModel = value;
+        }
+    }
+}
+
 namespace MvvmCross.Platforms.Android.Binding.BindingContext
 {
     using MvvmCross.Binding.BindingContext;

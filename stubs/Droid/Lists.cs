@@ -199,6 +199,9 @@ namespace Google.Android.Material.Chip
 
 namespace MvvmCross.Platforms.Android.Presenters.Attributes
 {
+    [AttributeUsage(AttributeTargets.Class)]
+    public class MvxDialogFragmentPresentationAttribute : Attribute { }
+
     [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
     public class MvxTabLayoutPresentationAttribute : Attribute
     {

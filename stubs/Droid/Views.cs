@@ -249,7 +249,9 @@ namespace MvvmCross.Platforms.Android.Presenters
         {
             var view = viewAssemblies.SelectMany(a => a.GetTypes()).FirstOrDefault(t => !t.IsAbstract && ViewModelOf(t) == viewModel.GetType())
                 ?? throw new InvalidOperationException("No view for " + viewModel.GetType().Name);
-            if (typeof(Fragment).IsAssignableFrom(view))
+            if (view.GetCustomAttribute<MvxDialogFragmentPresentationAttribute>() != null)
+                ShowSheet(view, viewModel);
+            else if (typeof(Fragment).IsAssignableFrom(view))
                 ShowPage(view, viewModel);
             else
                 AndroidSystem.Launch(view, a => view.GetProperty("ViewModel").SetValue(a, viewModel),
@@ -262,19 +264,34 @@ namespace MvvmCross.Platforms.Android.Presenters
             var presentation = view.GetCustomAttributes<MvxTabLayoutPresentationAttribute>().First(a => a.ActivityHostViewModelType != null);
             var host = AndroidSystem.Launched.Last(a => ViewModelOf(a.GetType()) == presentation.ActivityHostViewModelType);
             var pager = host.FindViewById<ViewPager>(presentation.ViewPagerResourceId);
-            var fragment = (MvxFragment)Activator.CreateInstance(view);
-            fragment.ViewModel = viewModel;
-            fragment.Activity = host;
-            host.Fragments.Add(fragment);
-            fragment.OnCreate(null);
-            fragment.View = fragment.OnCreateView(new LayoutInflater(), pager, null);
-            viewModel.ViewCreated();
+            var fragment = Create(view, viewModel, host, pager);
             pager.AddPage(fragment);
             host.FindViewById<Google.Android.Material.Tabs.TabLayout>(presentation.TabLayoutResourceId)?.SetupWithViewPager(pager);
             if (fragment.HasOptionsMenu && host.OptionsMenu != null)
                 host.InvalidateOptionsMenu();
             viewModel.ViewAppearing();
             viewModel.ViewAppeared();
+        }
+
+        /// <summary>A dialog fragment shows as a sheet over the activity on top.</summary>
+        private static void ShowSheet(Type view, IMvxViewModel viewModel)
+        {
+            var sheet = (MvvmCross.DroidX.Material.MvxBottomSheetDialogFragment)Create(view, viewModel, AndroidSystem.Launched.Last(), null);
+            sheet.Show();
+            viewModel.ViewAppearing();
+            viewModel.ViewAppeared();
+        }
+
+        private static MvxFragment Create(Type view, IMvxViewModel viewModel, Activity host, ViewGroup container)
+        {
+            var fragment = (MvxFragment)Activator.CreateInstance(view);
+            fragment.ViewModel = viewModel;
+            fragment.Activity = host;
+            host.Fragments.Add(fragment);
+            fragment.OnCreate(null);
+            fragment.View = fragment.OnCreateView(new LayoutInflater(), container, null);
+            viewModel.ViewCreated();
+            return fragment;
         }
 
         /// <summary>The type of the most derived ViewModel property, as MvvmCross finds a view's view model.</summary>

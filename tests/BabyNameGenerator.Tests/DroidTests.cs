@@ -7,6 +7,7 @@ using AndroidX.AppCompat.Widget;
 using AndroidX.ViewPager.Widget;
 using Google.Android.Material.Chip;
 using Google.Android.Material.FloatingActionButton;
+using MvvmCross.DroidX.Material;
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Droid;
 using BabyNameGenerator.Droid.Views;
@@ -133,6 +134,27 @@ public class DroidTests
         await TestSetup.Until(async () => await Rate(disliked) == 0 && favourite.ColorFilter?.ToArgb() == System.Drawing.Color.FromArgb(204, 0, 0).ToArgb());
         Assert.Equal(disliked, (await connection.Table<FavoriteEntity>().FirstAsync()).Name);
         Assert.Contains("Added to favourites", Toast.Showing);
+    }
+
+    [Fact]
+    public async Task TagsSettingsSaveTheTickedTagsWhenClosed_AndTheCardsKeepOnlyTheirNames()
+    {
+        SettingsService.SelectedTags = [.. Enum.GetValues<NameType>()];
+        var generator = await MainPage<GeneratorFragment>();
+        var cards = generator.View.FindViewById<ViewGroup>(Resource.Id.cardStackView);
+        await TestSetup.Until(() => cards.Children.Count == 3);
+
+        Views(generator.View).OfType<Button>().Single(b => b.Text == "Tags").PerformClick();
+        await TestSetup.Until(() => MvxBottomSheetDialogFragment.Showing.Count == 1);
+        var sheet = MvxBottomSheetDialogFragment.Showing[0];
+        var boxes = Views(sheet.View).OfType<CheckBox>().ToList();
+        Assert.All(boxes, box => Assert.True(box.Checked));
+        boxes.Where(box => box.Text != "Rare").ToList().ForEach(box => box.PerformClick());
+        sheet.Dismiss();
+
+        Assert.Equal([NameType.Rare], SettingsService.SelectedTags);
+        await TestSetup.Until(() => cards.Children.Count == 2);
+        Assert.Equal(["Ambre", "Raphael"], cards.Children.Select(card => card.FindViewById<TextView>(Resource.Id.nameText).Text).Order());
     }
 
     [Fact]

@@ -16,6 +16,8 @@ namespace BabyNameGenerator.Droid
     {
         public static AppOpenAdManager AppOpenAdManager { get; private set; }
 
+        public static InterstitialAdManager InterstitialAdManager { get; private set; }
+
         public MainApplication(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
         {
         }
@@ -25,6 +27,7 @@ namespace BabyNameGenerator.Droid
             base.OnCreate();
             CrossCurrentActivity.Current.Init(this);
             AppOpenAdManager = new AppOpenAdManager(this);
+            InterstitialAdManager = new InterstitialAdManager(this);
         }
     }
 }

@@ -52,6 +52,30 @@ namespace Android.Gms.Ads.AppOpen
     }
 }
 
+namespace Android.Gms.Ads.Interstitial
+{
+    public class InterstitialAd : Java.Lang.Object
+    {
+        public Android.Gms.Ads.FullScreenContentCallback FullScreenContentCallback { get; set; }
+
+        public static void Load(Context context, string adUnitId, Android.Gms.Ads.AdRequest request, InterstitialAdLoadCallback callback)
+            => callback.OnAdFailedToLoad(new Android.Gms.Ads.LoadAdError(3, "No fill."));
+
+        public void Show(Android.App.Activity activity) { }
+    }
+
+    public abstract class InterstitialAdLoadCallback : Android.Gms.Ads.AdLoadCallback<InterstitialAd> { }
+}
+
+namespace Microsoft.Maui.ApplicationModel
+{
+    /// <summary>MAUI Essentials' current activity: the one on screen.</summary>
+    public static class Platform
+    {
+        public static Android.App.Activity CurrentActivity => Android.App.AndroidSystem.Top;
+    }
+}
+
 namespace Google.Ads.Mediation.Admob
 {
     public class AdMobAdapter { }

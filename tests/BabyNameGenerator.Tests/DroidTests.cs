@@ -107,10 +107,10 @@ public class DroidTests
     }
 
     [Fact]
-    public async Task GeneratorRatesTheLikedAndDislikedCards_GoesBack_AndStoresTheFavourite()
+    public async Task GeneratorRatesTheLikedAndDislikedCards_GoesBack_AndStoresTheFavourite_AfterTheAdThatIsNotThere()
     {
         Toast.Showing.Clear();
-        SettingsService.LastInterstitialDisplayDate = DateTime.UtcNow;
+        (SettingsService.IsDisabledAds, SettingsService.LastInterstitialDisplayDate) = (false, DateTime.UtcNow.AddMinutes(-5));
         var generator = await MainPage<GeneratorFragment>();
         var cards = generator.View.FindViewById<ViewGroup>(Resource.Id.cardStackView);
         var buttons = Views(generator.View).OfType<Button>().ToList();

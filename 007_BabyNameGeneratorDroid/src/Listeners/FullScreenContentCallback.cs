@@ -4,7 +4,6 @@ using System;
 using BabyNameGenerator.Droid.Common;
 using Android.Gms.Ads;
 using BabyNameGenerator.Service;
-using BabyNameGenerator.Model.Enums.Settings;
 using BabyNameGenerator.Model;
 
 namespace BabyNameGenerator.Droid.Listeners

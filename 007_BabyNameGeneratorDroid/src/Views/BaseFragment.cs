@@ -76,6 +76,18 @@ namespace BabyNameGenerator.Droid.Views
         {
         }
 
+        /// <summary>
+        /// Answers the view model's ShowAdEvent: the continue command runs when the interstitial
+        /// ad closes or fails to show, or at once when none is loaded.
+        /// </summary>
+        protected void ShowAd(MvvmCross.Commands.IMvxCommand continueCommand)
+        {
+            if (!MainApplication.InterstitialAdManager.ShowAdIfAvailable(new Listeners.FullScreenContentCallback(continueCommand)))
+            {
+                continueCommand.Execute();
+            }
+        }
+
         protected string GetTranslation(LanguageKey languageKey)
         {
             return (ViewModel as BaseViewModel).GetTranslation(languageKey);

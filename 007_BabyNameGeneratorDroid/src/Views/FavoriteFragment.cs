@@ -24,11 +24,20 @@ namespace BabyNameGenerator.Droid.Views
         {
             HasOptionsMenu = true;
             var view = base.OnCreateView(inflater, container, savedInstanceState);
+            ViewModel.ShowAdEvent += ShowAdEvent_Handler;
 
             OptimizeRecyclerView(recyclerView);
 
             return view;
         }
+
+        public override void OnDestroyView()
+        {
+            ViewModel.ShowAdEvent -= ShowAdEvent_Handler;
+            base.OnDestroyView();
+        }
+
+        private void ShowAdEvent_Handler(object sender, System.EventArgs e) => ShowAd(ViewModel.ContinueCommand);
 
         /// <summary>
         /// Adds the sort options to the toolbar.

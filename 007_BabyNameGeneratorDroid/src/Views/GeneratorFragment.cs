@@ -67,6 +67,7 @@ namespace BabyNameGenerator.Droid.Views
                 ViewModel.SwipeEvent += NextEvent_Handler;
                 ViewModel.SetRateEvent += SetRateEvent_Handler;
                 ViewModel.UpdateAdapterEvent += UpdateAdapterEvent_Handler;
+                ViewModel.ShowAdEvent += ShowAdEvent_Handler;
                 ViewModel.UpdateFavoriteIconColorEvent += UpdateFavoriteIconColorEvent_Handler;
             }
 
@@ -116,6 +117,7 @@ namespace BabyNameGenerator.Droid.Views
             ViewModel.SwipeEvent -= NextEvent_Handler;
             ViewModel.SetRateEvent -= SetRateEvent_Handler;
             ViewModel.UpdateAdapterEvent -= UpdateAdapterEvent_Handler;
+            ViewModel.ShowAdEvent -= ShowAdEvent_Handler;
             ViewModel.UpdateFavoriteIconColorEvent -= UpdateFavoriteIconColorEvent_Handler;
 
             base.OnDestroyView();
@@ -125,6 +127,8 @@ namespace BabyNameGenerator.Droid.Views
         {
             cardStackView.Swipe();
         }
+
+        private void ShowAdEvent_Handler(object sender, EventArgs e) => ShowAd(ViewModel.ContinueCommand);
 
         /// <summary>
         /// The view model has new Results: the cards are bound again, from the position on.

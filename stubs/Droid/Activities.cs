@@ -264,13 +264,19 @@ namespace Android.App
 
         public static void Back() => Top?.OnBackPressed();
 
-        /// <summary>As a configuration change does: a new activity of its type takes its saved state and its place.</summary>
+        /// <summary>
+        /// As a configuration change does: the activity saves its state and is destroyed without
+        /// finishing, then a new one of its type takes the state and its place.
+        /// </summary>
         internal static void Recreate(Activity old)
         {
             var state = new Bundle();
+            Run(old, "pause", c => c.OnActivityPaused(old));
             old.SaveState(state);
+            Run(old, "stop", c => c.OnActivityStopped(old));
+            lock (Stack) Stack.Remove(old);
+            Run(old, "destroy", c => c.OnActivityDestroyed(old));
             Launch(old.GetType(), a => a.SavedState = state);
-            old.Finish();
         }
 
         internal static void Finished(Activity activity)

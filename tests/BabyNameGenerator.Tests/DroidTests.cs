@@ -15,6 +15,7 @@ using BabyNameGenerator.Model;
 using BabyNameGenerator.Service;
 using MvvmCross;
 using Plugin.Connectivity;
+using Plugin.InAppBilling;
 using Xunit;
 
 namespace BabyNameGenerator.Tests;
@@ -125,11 +126,15 @@ public class DroidTests
         var disliked = Top();
         Assert.NotEqual(liked, disliked);
         buttons.Single(b => b.Text == "Dislike").PerformClick();
-        await TestSetup.Until(async () => await Rate(liked) == 1 && await Rate(disliked) == -1);
+        await TestSetup.Until(async () => await Rate(liked) == 1 && await Rate(disliked) == -1 && generator.ViewModel.Ratings.Count == 2);
 
+        // The card that comes back looks itself up among the favourites off the UI thread; the
+        // favourite button's colour shows when that is done.
+        var favourite = Views(generator.View).OfType<FloatingActionButton>().Single();
+        favourite.SetColorFilter(Android.Graphics.Color.ParseColor("#123456"));
         buttons.Single(b => b.Text == "Back").PerformClick();
         Assert.Equal(disliked, Top());
-        var favourite = Views(generator.View).OfType<FloatingActionButton>().Single();
+        await TestSetup.Until(() => favourite.ColorFilter?.ToArgb() == Android.Graphics.Color.White.ToArgb());
         favourite.PerformClick();
         await TestSetup.Until(async () => await Rate(disliked) == 0 && favourite.ColorFilter?.ToArgb() == System.Drawing.Color.FromArgb(204, 0, 0).ToArgb());
         Assert.Equal(disliked, (await connection.Table<FavoriteEntity>().FirstAsync()).Name);
@@ -215,6 +220,31 @@ public class DroidTests
         Assert.Contains(Views(AndroidSystem.Top.FindViewById<View>(Android.Resource.Id.Content)), v => v is Button { Text: "Save" });
     }
 
+    [Fact]
+    public async Task SettingsRestoreABoughtPurchase_AndMakeTheMainScreenAgainWithItsViewModelAndTabs()
+    {
+        (SettingsService.IsDisabledAds, SettingsService.RefundedOrders) = (false, []);
+        var settings = await MainPage<SettingsFragment>();
+        var main = AndroidSystem.Top;
+        var store = CrossInAppBilling.Current;
+        CrossInAppBilling.Current = new PaidBilling();
+        try
+        {
+            Views(settings.View).OfType<Button>().Single(b => b.Text == "Restore purchase").PerformClick();
+            await TestSetup.Until(() => AndroidSystem.Top is MainActivity again && again != main
+                && again.FindViewById<ViewPager>(Resource.Id.viewpager).Pages.Count == 4);
+        }
+        finally
+        {
+            CrossInAppBilling.Current = store;
+        }
+        Assert.True(SettingsService.IsDisabledAds);
+        Assert.False(Constants.SHOW_SETTINGS);
+        Assert.Same(((MainActivity)main).ViewModel, ((MainActivity)AndroidSystem.Top).ViewModel);
+        Assert.Equal([AndroidSystem.Top], AndroidSystem.Activities);
+        SettingsService.IsDisabledAds = false;
+    }
+
     /// <summary>
     /// Starts with consent and France's names stored, and the favourites given, as the update
     /// screen does on a later start; returns the main screen's page of the type.
@@ -248,4 +278,18 @@ public class DroidTests
 
     private static IEnumerable<View> Views(View view)
         => new[] { view }.Concat((view as ViewGroup)?.Children.SelectMany(Views) ?? []);
+}
+
+/// <summary>
+/// A store where the remove-ads product is bought; only the test that restores a purchase uses it.
+/// </summary>
+public class PaidBilling : IInAppBilling
+{
+    public Task<bool> ConnectAsync(bool enablePendingPurchases = true) => Task.FromResult(true);
+    public Task DisconnectAsync() => Task.CompletedTask;
+    public Task<IEnumerable<InAppBillingPurchase>> GetPurchasesHistoryAsync(ItemType itemType) => GetPurchasesAsync(itemType);
+    public Task<IEnumerable<InAppBillingPurchase>> GetPurchasesAsync(ItemType itemType)
+        => Task.FromResult<IEnumerable<InAppBillingPurchase>>([new() { Id = "order", ProductId = "remove_ads", State = PurchaseState.Purchased }]);
+    public Task<InAppBillingPurchase> PurchaseAsync(string productId, ItemType itemType, string obfuscatedAccountId = null, string obfuscatedProfileId = null, string subOfferToken = null) => throw new NotSupportedException();
+    public Task<IEnumerable<(string Id, bool Success)>> FinalizePurchaseAsync(params string[] transactionIdentifier) => throw new NotSupportedException();
 }

@@ -68,7 +68,9 @@ public class FavoriteTests
         favorites.Favorites[1].DeleteCommand.Execute();
         Assert.Equal("Gabriel", deleted);
         Assert.Equal(["Jade", "Louise"], favorites.Favorites.Select(x => x.Name));
-        await TestSetup.Until(async () => (await stored.GetAll()).Count == 2);
+        // The removal ends by telling the ranking rows; the restore must not overtake it.
+        await TestSetup.Until(async () => (await stored.GetAll()).Count == 2
+            && ranking.Names.Cast<RankingModel>().Single(x => x.Name == "Gabriel").FavoriteColor == System.Drawing.Color.White);
 
         favorites.RestoreDeletedName();
         await TestSetup.Until(() => favorites.Favorites.Count == 3);

@@ -47,6 +47,13 @@ foreach (var item in new[] { Resource.Id.action_favorites, Resource.Id.action_se
 main.FindViewById<TabLayout>(Resource.Id.tabs).GetTabAt(1).Select();
 Console.WriteLine("  tab " + pager.Pages[pager.CurrentItem].GetType().Name);
 
+var cards = pager.Pages.OfType<GeneratorFragment>().Single().View.FindViewById<ViewGroup>(Resource.Id.cardStackView);
+while (cards.Children.Count == 0) await Task.Delay(10);
+string TopCard() => cards.Children[0].FindViewById<TextView>(Resource.Id.nameText).Text;
+var liked = TopCard();
+Tap<Button>("Like");
+Console.WriteLine($"  liked {liked}, next {TopCard()}");
+
 Tap<Button>("Tags");
 while (MvxBottomSheetDialogFragment.Showing.Count == 0) await Task.Delay(10);
 Console.WriteLine("  sheet " + MvxBottomSheetDialogFragment.Showing[0].GetType().Name);

@@ -245,10 +245,14 @@ namespace MvvmCross.Platforms.Android.Presenters
     /// </summary>
     public class MvxAndroidViewPresenter(IEnumerable<Assembly> viewAssemblies) : IMvxViewPresenter
     {
+        private Dictionary<Type, Type> _views;
+
         public Task<bool> Show(IMvxViewModel viewModel, IMvxBundle presentationBundle)
         {
-            var view = viewAssemblies.SelectMany(a => a.GetTypes()).FirstOrDefault(t => !t.IsAbstract && ViewModelOf(t) == viewModel.GetType())
-                ?? throw new InvalidOperationException("No view for " + viewModel.GetType().Name);
+            lock (viewAssemblies)
+                _views ??= viewAssemblies.SelectMany(a => a.GetTypes()).Where(t => !t.IsAbstract && ViewModelOf(t) is { } m && typeof(IMvxViewModel).IsAssignableFrom(m))
+                    .GroupBy(ViewModelOf).ToDictionary(g => g.Key, g => g.First());
+            var view = _views.GetValueOrDefault(viewModel.GetType()) ?? throw new InvalidOperationException("No view for " + viewModel.GetType().Name);
             if (view.GetCustomAttribute<MvxDialogFragmentPresentationAttribute>() != null)
                 ShowSheet(view, viewModel);
             else if (typeof(Fragment).IsAssignableFrom(view))

@@ -29,6 +29,16 @@ namespace Android.Gms.Ads
         public virtual void OnAdFailedToLoad(LoadAdError loadAdError) { }
     }
 
+    /// <summary>An ad over the whole screen; none is ever loaded here.</summary>
+    public abstract class FullScreenAd : Java.Lang.Object
+    {
+        public FullScreenContentCallback FullScreenContentCallback { get; set; }
+
+        public void Show(Android.App.Activity activity) { }
+
+        protected static void NoFill<TAd>(AdLoadCallback<TAd> callback) => callback.OnAdFailedToLoad(new LoadAdError(3, "No fill."));
+    }
+
     public abstract class FullScreenContentCallback : Java.Lang.Object
     {
         public virtual void OnAdDismissedFullScreenContent() { }
@@ -39,14 +49,9 @@ namespace Android.Gms.Ads
 
 namespace Android.Gms.Ads.AppOpen
 {
-    public class AppOpenAd : Java.Lang.Object
+    public class AppOpenAd : Android.Gms.Ads.FullScreenAd
     {
-        public Android.Gms.Ads.FullScreenContentCallback FullScreenContentCallback { get; set; }
-
-        public static void Load(Context context, string adUnitId, Android.Gms.Ads.AdRequest request, AppOpenAdLoadCallback callback)
-            => callback.OnAdFailedToLoad(new Android.Gms.Ads.LoadAdError(3, "No fill."));
-
-        public void Show(Android.App.Activity activity) { }
+        public static void Load(Context context, string adUnitId, Android.Gms.Ads.AdRequest request, AppOpenAdLoadCallback callback) => NoFill(callback);
 
         public abstract class AppOpenAdLoadCallback : Android.Gms.Ads.AdLoadCallback<AppOpenAd> { }
     }
@@ -54,14 +59,9 @@ namespace Android.Gms.Ads.AppOpen
 
 namespace Android.Gms.Ads.Interstitial
 {
-    public class InterstitialAd : Java.Lang.Object
+    public class InterstitialAd : Android.Gms.Ads.FullScreenAd
     {
-        public Android.Gms.Ads.FullScreenContentCallback FullScreenContentCallback { get; set; }
-
-        public static void Load(Context context, string adUnitId, Android.Gms.Ads.AdRequest request, InterstitialAdLoadCallback callback)
-            => callback.OnAdFailedToLoad(new Android.Gms.Ads.LoadAdError(3, "No fill."));
-
-        public void Show(Android.App.Activity activity) { }
+        public static void Load(Context context, string adUnitId, Android.Gms.Ads.AdRequest request, InterstitialAdLoadCallback callback) => NoFill(callback);
     }
 
     public abstract class InterstitialAdLoadCallback : Android.Gms.Ads.AdLoadCallback<InterstitialAd> { }

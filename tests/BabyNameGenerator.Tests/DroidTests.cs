@@ -82,13 +82,7 @@ public class DroidTests
     [Fact]
     public async Task SelectCountryFindsTheCountryBySearch_AndContinueLoadsItsNames()
     {
-        Environment.SetEnvironmentVariable("BABYNAMES_FILES_DIR", Directory.CreateTempSubdirectory().FullName);
-        CrossConnectivity.Current.IsConnected = true;
-        SettingsService.IsPrivacyConfirmed = true;
-        SettingsService.SelectedCountry = "";
-        SettingsService.Version = 0;
-        await StartApplication();
-        AndroidSystem.Launch(typeof(UpdateActivity));
+        await LaunchConsented("");
         await TestSetup.Until(() => AndroidSystem.Top is SelectCountryActivity);
         var select = AndroidSystem.Top;
 
@@ -251,18 +245,25 @@ public class DroidTests
     /// </summary>
     private static async Task<T> MainPage<T>(params FavoriteEntity[] favorites) where T : AndroidX.Fragment.App.Fragment
     {
-        Environment.SetEnvironmentVariable("BABYNAMES_FILES_DIR", Directory.CreateTempSubdirectory().FullName);
-        CrossConnectivity.Current.IsConnected = true;
-        SettingsService.IsPrivacyConfirmed = true;
-        SettingsService.SelectedCountry = "FR";
-        SettingsService.Version = 0;
-        await StartApplication();
-        await Mvx.IoCProvider.Resolve<IDatabaseService>().Connection.InsertAllAsync(favorites);
-        AndroidSystem.Launch(typeof(UpdateActivity));
+        await LaunchConsented("FR", favorites);
         await TestSetup.Until(() => AndroidSystem.Top is MainActivity);
         var pager = AndroidSystem.Top.FindViewById<ViewPager>(Resource.Id.viewpager);
         await TestSetup.Until(() => pager.Pages.OfType<T>().Any());
         return pager.Pages.OfType<T>().Single();
+    }
+
+    /// <summary>
+    /// Launches the update screen with consent given, the country stored (none: it is chosen
+    /// next) and the favourites given, on an empty files folder and online.
+    /// </summary>
+    private static async Task LaunchConsented(string country, params FavoriteEntity[] favorites)
+    {
+        Environment.SetEnvironmentVariable("BABYNAMES_FILES_DIR", Directory.CreateTempSubdirectory().FullName);
+        CrossConnectivity.Current.IsConnected = true;
+        (SettingsService.IsPrivacyConfirmed, SettingsService.SelectedCountry, SettingsService.Version) = (true, country, 0);
+        await StartApplication();
+        await Mvx.IoCProvider.Resolve<IDatabaseService>().Connection.InsertAllAsync(favorites);
+        AndroidSystem.Launch(typeof(UpdateActivity));
     }
 
     /// <summary>

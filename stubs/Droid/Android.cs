@@ -112,11 +112,7 @@ namespace Android.Content.Res
 
         public string GetString(int id) => Value("string", id);
 
-        public int GetColor(int id)
-        {
-            var hex = Value("color", id).TrimStart('#');
-            return (int)Convert.ToUInt32(hex.Length == 6 ? "FF" + hex : hex, 16);
-        }
+        public int GetColor(int id) => Android.Graphics.Color.ParseColor(Value("color", id)).ToArgb();
 
         public int GetIdentifier(string name, string defType, string defPackage)
             => Names.FirstOrDefault(x => x.Value.Type.Equals(defType, StringComparison.OrdinalIgnoreCase) && x.Value.Name == name).Key;

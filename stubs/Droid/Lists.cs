@@ -49,7 +49,7 @@ namespace Android.Views
             var name = context.Resources.GetResourceEntryName(menuRes);
             foreach (var item in XDocument.Load(Path.Combine(AppContext.BaseDirectory, "Resources", "menu", name + ".xml")).Root.Elements("item"))
                 ((Menu)menu).Items.Add(new Menu.Item(
-                    context.Resources.GetIdentifier(((string)item.Attribute(Android.Content.Res.Resources.AndroidNs + "id")).Split('/').Last(), "id", context.PackageName),
+                    LayoutInflater.Reference(context, (string)item.Attribute(Android.Content.Res.Resources.AndroidNs + "id"), "id"),
                     (string)item.Attribute(App + "actionViewClass") is { } type ? LayoutInflater.Create(context, type) : null));
         }
     }

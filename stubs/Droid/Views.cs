@@ -46,15 +46,14 @@ namespace Android.Views
         private static View Make(Context context, XElement element, Action<View, string> bind)
         {
             var view = Create(context, element.Name.LocalName);
-            if (((string)element.Attribute(Res + "id"))?.Split('/').Last() is { } id)
-                view.Id = context.Resources.GetIdentifier(id, "id", context.PackageName);
+            if ((string)element.Attribute(Res + "id") is { } id)
+                view.Id = Reference(context, id, "id");
             if ((string)element.Attribute(Res + "text") is { } text && view is Android.Widget.TextView textView)
-                textView.Text = text.StartsWith("@string/")
-                    ? context.Resources.GetString(context.Resources.GetIdentifier(text[8..], "string", context.PackageName)) : text;
+                textView.Text = text.StartsWith("@string/") ? context.Resources.GetString(Reference(context, text, "string")) : text;
             if ((string)element.Attribute(App + "menu") is { } menu && view is Google.Android.Material.BottomNavigation.BottomNavigationView navigation)
-                new MenuInflater(context).Inflate(context.Resources.GetIdentifier(menu.Split('/').Last(), "menu", context.PackageName), navigation.Menu);
+                new MenuInflater(context).Inflate(Reference(context, menu, "menu"), navigation.Menu);
             if ((string)element.Attribute(App + "MvxItemTemplate") is { } template && view is MvvmCross.DroidX.RecyclerView.MvxRecyclerView list)
-                list.ItemTemplateId = context.Resources.GetIdentifier(template.Split('/').Last(), "layout", context.PackageName);
+                list.ItemTemplateId = Reference(context, template, "layout");
             if ((string)element.Attribute(App + "MvxTemplateSelector") is { } selector && view is MvvmCross.DroidX.RecyclerView.MvxRecyclerView selecting)
                 selecting.ItemTemplateSelector = (MvvmCross.DroidX.RecyclerView.ItemTemplates.IMvxTemplateSelector)Activator.CreateInstance(Type.GetType(selector, true));
             foreach (var child in element.Elements())
@@ -63,6 +62,10 @@ namespace Android.Views
                 bind?.Invoke(view, line);
             return view;
         }
+
+        /// <summary>The id that a resource file's "@type/name" or "@+id/name" names.</summary>
+        internal static int Reference(Context context, string reference, string type)
+            => context.Resources.GetIdentifier(reference.Split('/').Last(), type, context.PackageName);
 
         /// <summary>A view of the class that a layout or menu names.</summary>
         internal static View Create(Context context, string name)

@@ -113,8 +113,6 @@ namespace Android.Views
 
         public void AddView(View child) => _children = [.. _children, child];
 
-        public void RemoveAllViews() => _children = new();
-
         internal void ReplaceViews(List<View> views) => _children = views;
 
         public class LayoutParams(int width, int height)

@@ -317,6 +317,8 @@ namespace Google.Android.Material.Snackbar
 
     public class Snackbar
     {
+        public const int LengthIndefinite = -2;
+
         /// <summary>The snackbars on screen, newest last.</summary>
         public static List<Snackbar> Showing { get; } = new();
 

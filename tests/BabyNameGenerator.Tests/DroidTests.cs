@@ -7,6 +7,7 @@ using AndroidX.AppCompat.Widget;
 using AndroidX.ViewPager.Widget;
 using Google.Android.Material.Chip;
 using Google.Android.Material.FloatingActionButton;
+using Google.Android.Material.Snackbar;
 using MvvmCross.DroidX.Material;
 using BabyNameGenerator.Core;
 using BabyNameGenerator.Droid;
@@ -173,8 +174,9 @@ public class DroidTests
     }
 
     [Fact]
-    public async Task FavoritesSortByTheMenu_AndDeleteRemovesTheStoredFavorite()
+    public async Task FavoritesSortByTheMenu_AndDeleteRemovesTheStoredFavorite_UntilTheSnackbarUndoesIt()
     {
+        Snackbar.Showing.Clear();
         var favorites = await MainPage<FavoriteFragment>(new FavoriteEntity { Name = "Anna", Country = "FR", NameId = Guid.NewGuid(), Date = DateTime.Today.AddDays(-1) },
             new FavoriteEntity { Name = "Zoe", Country = "FR", NameId = Guid.NewGuid(), Date = DateTime.Today });
         var list = favorites.View.FindViewById<ViewGroup>(Resource.Id.recyclerView);
@@ -191,11 +193,47 @@ public class DroidTests
         main.OnMenuItemSelected(0, main.OptionsMenu.FindItem(Resource.Id.sortNameAZ));
         Assert.Equal(["Anna", "Zoe"], Shown());
 
-        Views(list.Children[0]).OfType<Button>().Single().PerformClick();
+        Views(list.Children[0]).OfType<Button>().Single(b => b.Text == "Delete").PerformClick();
         Assert.Equal(["Zoe"], Shown());
         var stored = Mvx.IoCProvider.Resolve<IDatabaseService>().Connection.Table<FavoriteEntity>();
         await TestSetup.Until(async () => await stored.CountAsync() == 1);
         Assert.Equal("Zoe", (await stored.FirstAsync()).Name);
+
+        await TestSetup.Until(() => Snackbar.Showing.Count == 1);
+        var snackbar = Snackbar.Showing[0];
+        Assert.Equal(("Name removed: Anna", "Undo"), (snackbar.Text, snackbar.ActionText));
+        snackbar.Action(null);
+        await TestSetup.Until(async () => Shown().SequenceEqual(["Anna", "Zoe"]) && await stored.CountAsync() == 2);
+    }
+
+    [Fact]
+    public async Task GeneratorAndFavouriteRowsCopyTheName_AndReloadDealsTheCardsFromTheFirstAgain()
+    {
+        Toast.Showing.Clear();
+        var generator = await MainPage<GeneratorFragment>(new FavoriteEntity { Name = "Anna", Country = "FR", NameId = Guid.NewGuid(), Date = DateTime.Today });
+        var cards = generator.View.FindViewById<ViewGroup>(Resource.Id.cardStackView);
+        var buttons = Views(generator.View).OfType<Button>().ToList();
+        string Top() => cards.Children.FirstOrDefault()?.FindViewById<TextView>(Resource.Id.nameText).Text;
+        string Copied() => ((ClipboardManager)AndroidSystem.Top.GetSystemService(Context.ClipboardService)).PrimaryClip?.Text;
+        await TestSetup.Until(() => Top() != null);
+
+        var first = Top();
+        buttons.Single(b => b.Text == "Copy").PerformClick();
+        await TestSetup.Until(() => Toast.Showing.LastOrDefault() == $"The name '{first}' has been copied to the clipboard");
+        Assert.Equal(first, Copied());
+        buttons.Single(b => b.Text == "Like").PerformClick();
+        buttons.Single(b => b.Text == "Like").PerformClick();
+        Assert.NotEqual(first, Top());
+        buttons.Single(b => b.Text == "Reload").PerformClick();
+        await TestSetup.Until(() => Top() == first);
+
+        var pager = AndroidSystem.Top.FindViewById<ViewPager>(Resource.Id.viewpager);
+        await TestSetup.Until(() => pager.Pages.OfType<FavoriteFragment>().Any());
+        var list = pager.Pages.OfType<FavoriteFragment>().Single().View.FindViewById<ViewGroup>(Resource.Id.recyclerView);
+        await TestSetup.Until(() => list.Children.Count == 1);
+        Views(list.Children[0]).OfType<Button>().Single(b => b.Text == "Copy").PerformClick();
+        await TestSetup.Until(() => Toast.Showing.LastOrDefault() == "The name 'Anna' has been copied to the clipboard");
+        Assert.Equal("Anna", Copied());
     }
 
     [Fact]

@@ -34,9 +34,8 @@ public class FavoriteTests
     }
 
     [Fact]
-    public async Task FavouritesAreSortedRemovedRestoredAndCopied()
+    public async Task FavouritesAreSortedByThePopupAndRemoved()
     {
-        SettingsService.LastInterstitialDisplayDate = DateTime.UtcNow;
         var app = await TestSetup.LaunchMain();
         var ranking = app.Open<RankingViewModel>();
         var favorites = app.Open<FavoriteViewModel>();
@@ -68,15 +67,8 @@ public class FavoriteTests
         favorites.Favorites[1].DeleteCommand.Execute();
         Assert.Equal("Gabriel", deleted);
         Assert.Equal(["Jade", "Louise"], favorites.Favorites.Select(x => x.Name));
-        // The removal ends by telling the ranking rows; the restore must not overtake it.
+        // The removal ends by telling the ranking rows.
         await TestSetup.Until(async () => (await stored.GetAll()).Count == 2
             && ranking.Names.Cast<RankingModel>().Single(x => x.Name == "Gabriel").FavoriteColor == System.Drawing.Color.White);
-
-        favorites.RestoreDeletedName();
-        await TestSetup.Until(() => favorites.Favorites.Count == 3);
-        Assert.Equal(["Jade", "Gabriel", "Louise"], favorites.Favorites.Select(x => x.Name));
-
-        favorites.Favorites[0].CopyCommand.Execute();
-        Assert.Equal("The name 'Jade' has been copied to the clipboard", app.Popups.Toasts.Last());
     }
 }

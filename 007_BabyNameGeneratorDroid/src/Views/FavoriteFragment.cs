@@ -25,6 +25,7 @@ namespace BabyNameGenerator.Droid.Views
             HasOptionsMenu = true;
             var view = base.OnCreateView(inflater, container, savedInstanceState);
             ViewModel.ShowAdEvent += ShowAdEvent_Handler;
+            ViewModel.DeletedFavoriteEvent += DeletedFavoriteEvent_Handler;
 
             OptimizeRecyclerView(recyclerView);
 
@@ -34,10 +35,17 @@ namespace BabyNameGenerator.Droid.Views
         public override void OnDestroyView()
         {
             ViewModel.ShowAdEvent -= ShowAdEvent_Handler;
+            ViewModel.DeletedFavoriteEvent -= DeletedFavoriteEvent_Handler;
             base.OnDestroyView();
         }
 
         private void ShowAdEvent_Handler(object sender, System.EventArgs e) => ShowAd(ViewModel.ContinueCommand);
+
+        /// <summary>
+        /// Offers to undo the removal until the snackbar is dismissed.
+        /// </summary>
+        private void DeletedFavoriteEvent_Handler(object sender, string name)
+            => ViewModel.ShowSnackbar(View, $"{GetTranslation(LanguageKey.NameRemoved)}: {name}", Google.Android.Material.Snackbar.Snackbar.LengthIndefinite, LanguageKey.Undo, ViewModel.RestoreDeletedName);
 
         /// <summary>
         /// Adds the sort options to the toolbar.

@@ -110,15 +110,14 @@ public class DroidTests
         var generator = await MainPage<GeneratorFragment>();
         var cards = generator.View.FindViewById<ViewGroup>(Resource.Id.cardStackView);
         var buttons = Views(generator.View).OfType<Button>().ToList();
-        string Top() => cards.Children.FirstOrDefault()?.FindViewById<TextView>(Resource.Id.nameText).Text;
-        await TestSetup.Until(() => Top() != null);
+        await TestSetup.Until(() => Top(cards) != null);
         var connection = Mvx.IoCProvider.Resolve<IDatabaseService>().Connection;
         var names = await connection.Table<NameEntity>().ToListAsync();
         async Task<long?> Rate(string name) => (await connection.Table<RateEntity>().ToListAsync()).SingleOrDefault(r => r.NameId == names.Single(n => n.Name == name).Id)?.Value;
 
-        var liked = Top();
+        var liked = Top(cards);
         buttons.Single(b => b.Text == "Like").PerformClick();
-        var disliked = Top();
+        var disliked = Top(cards);
         Assert.NotEqual(liked, disliked);
         buttons.Single(b => b.Text == "Dislike").PerformClick();
         await TestSetup.Until(async () => await Rate(liked) == 1 && await Rate(disliked) == -1 && generator.ViewModel.Ratings.Count == 2);
@@ -128,7 +127,7 @@ public class DroidTests
         var favourite = Views(generator.View).OfType<FloatingActionButton>().Single();
         favourite.SetColorFilter(Android.Graphics.Color.ParseColor("#123456"));
         buttons.Single(b => b.Text == "Back").PerformClick();
-        Assert.Equal(disliked, Top());
+        Assert.Equal(disliked, Top(cards));
         await TestSetup.Until(() => favourite.ColorFilter?.ToArgb() == Android.Graphics.Color.White.ToArgb());
         favourite.PerformClick();
         await TestSetup.Until(async () => await Rate(disliked) == 0 && favourite.ColorFilter?.ToArgb() == System.Drawing.Color.FromArgb(204, 0, 0).ToArgb());
@@ -213,23 +212,20 @@ public class DroidTests
         var generator = await MainPage<GeneratorFragment>(new FavoriteEntity { Name = "Anna", Country = "FR", NameId = Guid.NewGuid(), Date = DateTime.Today });
         var cards = generator.View.FindViewById<ViewGroup>(Resource.Id.cardStackView);
         var buttons = Views(generator.View).OfType<Button>().ToList();
-        string Top() => cards.Children.FirstOrDefault()?.FindViewById<TextView>(Resource.Id.nameText).Text;
         string Copied() => ((ClipboardManager)AndroidSystem.Top.GetSystemService(Context.ClipboardService)).PrimaryClip?.Text;
-        await TestSetup.Until(() => Top() != null);
+        await TestSetup.Until(() => Top(cards) != null);
 
-        var first = Top();
+        var first = Top(cards);
         buttons.Single(b => b.Text == "Copy").PerformClick();
         await TestSetup.Until(() => Toast.Showing.LastOrDefault() == $"The name '{first}' has been copied to the clipboard");
         Assert.Equal(first, Copied());
         buttons.Single(b => b.Text == "Like").PerformClick();
         buttons.Single(b => b.Text == "Like").PerformClick();
-        Assert.NotEqual(first, Top());
+        Assert.NotEqual(first, Top(cards));
         buttons.Single(b => b.Text == "Reload").PerformClick();
-        await TestSetup.Until(() => Top() == first);
+        await TestSetup.Until(() => Top(cards) == first);
 
-        var pager = AndroidSystem.Top.FindViewById<ViewPager>(Resource.Id.viewpager);
-        await TestSetup.Until(() => pager.Pages.OfType<FavoriteFragment>().Any());
-        var list = pager.Pages.OfType<FavoriteFragment>().Single().View.FindViewById<ViewGroup>(Resource.Id.recyclerView);
+        var list = (await Page<FavoriteFragment>()).View.FindViewById<ViewGroup>(Resource.Id.recyclerView);
         await TestSetup.Until(() => list.Children.Count == 1);
         Views(list.Children[0]).OfType<Button>().Single(b => b.Text == "Copy").PerformClick();
         await TestSetup.Until(() => Toast.Showing.LastOrDefault() == "The name 'Anna' has been copied to the clipboard");
@@ -285,10 +281,23 @@ public class DroidTests
     {
         await LaunchConsented("FR", favorites);
         await TestSetup.Until(() => AndroidSystem.Top is MainActivity);
+        return await Page<T>();
+    }
+
+    /// <summary>
+    /// The main screen's page of the type, once its pager holds it.
+    /// </summary>
+    private static async Task<T> Page<T>() where T : AndroidX.Fragment.App.Fragment
+    {
         var pager = AndroidSystem.Top.FindViewById<ViewPager>(Resource.Id.viewpager);
         await TestSetup.Until(() => pager.Pages.OfType<T>().Any());
         return pager.Pages.OfType<T>().Single();
     }
+
+    /// <summary>
+    /// The name on the generator's top card, if a card is shown.
+    /// </summary>
+    private static string Top(ViewGroup cards) => cards.Children.FirstOrDefault()?.FindViewById<TextView>(Resource.Id.nameText).Text;
 
     /// <summary>
     /// Launches the update screen with consent given, the country stored (none: it is chosen

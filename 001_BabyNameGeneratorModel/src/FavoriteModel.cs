@@ -31,7 +31,7 @@ namespace BabyNameGenerator.Model
             Name = entity.Name;
             // Icon name comes from the lowercased country, e.g. "DE" gives "ic_flag_de"; a null
             // Country throws here.
-            FlagIcon = "ic_flag_" + entity.Country.ToLower();
+            FlagIcon = "ic_flag_" + entity.Country.ToLowerInvariant();
             // Any gender other than Male gets the female icon, colour and background.
             GenderIcon = entity.Gender == Gender.Male ? "ic_male_s" : "ic_female_s";
             GenderIconColor = entity.Gender == Gender.Male ? Color.FromArgb(169, 216, 255) : Color.FromArgb(255, 169, 221);

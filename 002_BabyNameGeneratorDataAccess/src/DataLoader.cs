@@ -18,7 +18,7 @@ public class DataLoader
             var assembly = typeof(DataLoader).GetTypeInfo().Assembly;
             // The resource name is built from the lower-cased country code, so "DE" reads
             // names_de.json; an unknown code leaves no stream and ends up in the catch.
-            using (var stream = new StreamReader(assembly.GetManifestResourceStream($"BabyNameGenerator.DataAccess.names_{country.ToLower()}.json")))
+            using (var stream = new StreamReader(assembly.GetManifestResourceStream($"BabyNameGenerator.DataAccess.names_{country.ToLowerInvariant()}.json")))
                 result = stream.ReadToEnd();
 
             return JsonConvert.DeserializeObject<JsonNameModel>(result);

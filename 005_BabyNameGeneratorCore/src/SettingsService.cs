@@ -66,11 +66,7 @@ namespace BabyNameGenerator.Core
             set { AppSettings.AddOrUpdateValue(DEFAULT_LANGUAGE, value); }
         }
 
-        /// <summary>
-        /// The key is identical to DEFAULT_LANGUAGE, so SelectedCountry and DefaultLanguage read
-        /// and write the same stored value.
-        /// </summary>
-        private static readonly string SELECTED_COUNTRY = "faeda523-d249-4f14-b7aa-024dae443c9e";
+        private static readonly string SELECTED_COUNTRY = "4e56a8d57451";
         public static string SelectedCountry
         {
             get { return AppSettings.GetValueOrDefault(SELECTED_COUNTRY, string.Empty); }

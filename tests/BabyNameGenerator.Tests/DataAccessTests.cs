@@ -56,6 +56,12 @@ public class DataAccessTests : IAsyncLifetime
         }
         Assert.Null(DataLoader.GetData("XX"));
         Assert.Empty(ratings.GetRatings("de"));
+
+        // A Turkish device lowers "I" to a dotless "ı"; the resource name must still match.
+        var culture = System.Globalization.CultureInfo.CurrentCulture;
+        System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("tr-TR");
+        try { Assert.NotNull(DataLoader.GetData("IT")); }
+        finally { System.Globalization.CultureInfo.CurrentCulture = culture; }
     }
 
     [Fact]

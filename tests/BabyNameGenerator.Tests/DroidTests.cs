@@ -110,6 +110,10 @@ public class DroidTests
         var generator = await MainPage<GeneratorFragment>();
         var cards = generator.View.FindViewById<ViewGroup>(Resource.Id.cardStackView);
         var buttons = Views(generator.View).OfType<Button>().ToList();
+        // The update screen is destroyed after the main screen resumed; an interstitial still
+        // shows over the main screen.
+        var adActivity = typeof(Droid.Common.BaseAdManager).GetField("currentActivity", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+        Assert.Same(AndroidSystem.Top, adActivity.GetValue(MainApplication.InterstitialAdManager));
         await TestSetup.Until(() => Top(cards) != null);
         var connection = Mvx.IoCProvider.Resolve<IDatabaseService>().Connection;
         var names = await connection.Table<NameEntity>().ToListAsync();

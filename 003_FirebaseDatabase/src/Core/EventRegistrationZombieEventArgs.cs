@@ -10,5 +10,9 @@ namespace Firebase.Database.Core {
 		{
 			this.p0 = p0;
 		}
+
+		public global::Firebase.Database.Core.EventRegistration P0 {
+			get { return p0; }
+		}
 	}
 }

@@ -101,6 +101,7 @@ public class FavoriteViewModel : BaseViewModel
                 if (itemToRemove != null)
                 {
                     Favorites.Remove(itemToRemove);
+                    IsNoResults = Favorites.Count == 0;
                 }
             }
             catch (Exception e)

@@ -182,9 +182,10 @@ namespace BabyNameGenerator.Core.ViewModels
 
             // The favourite lookup runs on a pool thread, so UpdateFavoriteIconColorEvent is
             // raised off the UI thread.
+            var id = Result.Entity.Id;
             Task.Run(async () =>
             {
-                var result = await _favoriteRepository.Get(Result.Entity.Id);
+                var result = await _favoriteRepository.Get(id);
 
                 UpdateFavoriteIconColorEvent?.Invoke(this, result != null);
             });

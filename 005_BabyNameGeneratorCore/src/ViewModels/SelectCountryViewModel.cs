@@ -83,7 +83,7 @@ public class SelectCountryViewModel(ILoggerFactory logProvider, IMvxNavigationSe
 
         // Preselects the saved country, falling back to the device's current country. It is
         // lowercased to compare with the codes below.
-        var country = !string.IsNullOrEmpty(SettingsService.SelectedCountry) ? SettingsService.SelectedCountry.ToLower() : SettingsService.CurrentCountry.ToLower();
+        var country = !string.IsNullOrEmpty(SettingsService.SelectedCountry) ? SettingsService.SelectedCountry.ToLowerInvariant() : SettingsService.CurrentCountry.ToLowerInvariant();
 
         allCountries = [
             new CountryModel("ic_flag_ch", "CH", GetTranslation(LanguageKey.Switzerland), country == "ch"),
@@ -137,7 +137,7 @@ public class SelectCountryViewModel(ILoggerFactory logProvider, IMvxNavigationSe
         logger.LogTrace(TAG + ".SelectCountryCommand");
 
         // Clears the previous selection, so at most one country is marked at a time.
-        var oldCountry = Countries.FirstOrDefault(x => x.IsSelected);
+        var oldCountry = allCountries.FirstOrDefault(x => x.IsSelected);
             
         if (oldCountry != null)
         {
@@ -212,6 +212,7 @@ public class SelectCountryViewModel(ILoggerFactory logProvider, IMvxNavigationSe
                 catch (Exception ex)
                 {
                     logger.LogError(ex, String.Empty);
+                    ShowToast(LanguageKey.Error);
                 }
 
                 // Navigation happens after success, after a failed insert and after a caught

@@ -169,7 +169,7 @@ namespace BabyNameGenerator.Core.ViewModels
         /// Builds a drawable name from the lowercased country code, e.g. "DE" gives "ic_flag_de"; a
         /// null selected country throws here.
         /// </summary>
-        public string FlagIcon => "ic_flag_" + SettingsService.SelectedCountry.ToLower();
+        public string FlagIcon => "ic_flag_" + SettingsService.SelectedCountry.ToLowerInvariant();
 
         #endregion
     }

@@ -41,9 +41,12 @@ namespace BabyNameGenerator.Droid.Bindings
 
             try
             {
-                // An empty frame always takes the next ad from the rotation and records it for
-                // this uuid.
-                if (Target.ChildCount == 0)
+                // A frame hidden for an earlier row is shown again; with no ad it is hidden below.
+                Target.Visibility = ViewStates.Visible;
+
+                // An empty frame for a new uuid takes the next ad from the rotation and records it
+                // for this uuid.
+                if (Target.ChildCount == 0 && !MainApplication.NativeAdManager.CachedAds.ContainsKey(uuid))
                 {
                     var ad = MainApplication.NativeAdManager.GetAd();
                     if (ad != null)
@@ -54,14 +57,13 @@ namespace BabyNameGenerator.Droid.Bindings
                     }
                     else
                     {
-                        // With no ad loaded the frame is hidden. This method never makes it
-                        // visible again.
+                        // With no ad loaded the frame is hidden.
                         Target.Visibility = ViewStates.Gone;
                     }
                 } 
                 else if (MainApplication.NativeAdManager.CachedAds.ContainsKey(uuid))
                 {
-                    // A reused frame bound to a uuid seen before gets its cached ad back.
+                    // A frame bound to a uuid seen before gets its cached ad back.
                     Target.RemoveAllViews();
                     Target.AddView(new MyNativeAdView(Context, MainApplication.NativeAdManager.CachedAds[uuid]));
                 } 

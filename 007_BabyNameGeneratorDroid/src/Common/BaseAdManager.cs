@@ -46,9 +46,12 @@ namespace BabyNameGenerator.Droid.Common
 
         public void OnActivityDestroyed(Activity activity)
         {
-            // Cleared when any activity is destroyed, even if another is current. The next start
-            // or resume sets it again.
-            currentActivity = null;
+            // Cleared only when the current activity itself is destroyed; one destroyed after the
+            // next has started leaves that one current.
+            if (currentActivity == activity)
+            {
+                currentActivity = null;
+            }
         }
 
         public void OnActivityResumed(Activity activity)

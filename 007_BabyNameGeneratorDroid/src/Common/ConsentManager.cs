@@ -39,8 +39,8 @@ namespace BabyNameGenerator.Droid.Common
             // If true, skip updating consent form
             if (BabyNameGenerator.Service.SettingsService.IsConsentGranted)
             {
-                // IsConsentGranted is set after any dismissal without error. So the form is only
-                // requested until the user has answered once.
+                // IsConsentGranted is set once the user has answered the form, so it is only
+                // requested until then.
                 return;
             }
 
@@ -98,6 +98,9 @@ namespace BabyNameGenerator.Droid.Common
             switch (consentStatus)
             {
                 case ConsentStatusRequired:
+                    // Dismissed without an answer: nothing is stored, so the form is shown again on
+                    // the next request.
+                    return;
                 case ConsentStatusObtained:
                     // Npa "0" asks for personalized ads. GetAdRequest also reports it as user
                     // consent to AppLovin and Vungle.
@@ -108,7 +111,7 @@ namespace BabyNameGenerator.Droid.Common
                     break;
             }
 
-            // Set for both outcomes, so RequestConsentInfoUpdate stops asking.
+            // Set once the user has answered, so RequestConsentInfoUpdate stops asking.
             SettingsService.IsConsentGranted = true;
         }
     }

@@ -6,6 +6,7 @@ using Microsoft.Extensions.Logging;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
+using Microsoft.Maui.ApplicationModel;
 
 namespace BabyNameGenerator.Droid.Common
 {
@@ -15,6 +16,7 @@ namespace BabyNameGenerator.Droid.Common
     public class NativeAdManager : BaseAdManager, NativeAd.IOnNativeAdLoadedListener
     {
         private int index;
+        private AdLoader builder;
         private const string TAG = "NativeAdManager";
         public List<NativeAd> Ads { get; set; } = new List<NativeAd>();
         /// <summary>
@@ -32,11 +34,13 @@ namespace BabyNameGenerator.Droid.Common
         {
             _logger.LogTrace("NativeAdManager.FetchAds");
 
-            Task.Run(() =>
+            // Loads start on the main thread, as the SDK asks, and not while a load is still
+            // running, so the pool is not over-requested.
+            MainThread.BeginInvokeOnMainThread(() =>
             {
-                if (!SettingsService.IsDisabledAds && Ads.Count < 5)
+                if (!SettingsService.IsDisabledAds && Ads.Count < 5 && builder?.IsLoading != true)
                 {
-                    AdLoader builder = new AdLoader.Builder(_mainApplication, "YOUR_NATIVE_AD_UNIT_ID")
+                    builder = new AdLoader.Builder(_mainApplication, "YOUR_NATIVE_AD_UNIT_ID")
                     .ForNativeAd(this)
                     .WithAdListener(new MyAdListener(_logger))
                     .WithNativeAdOptions(new NativeAdOptions.Builder().Build())

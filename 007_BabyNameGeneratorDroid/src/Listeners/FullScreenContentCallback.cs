@@ -49,8 +49,9 @@ namespace BabyNameGenerator.Droid.Listeners
             var exception = new Exception(TAG + ".OnAdFailedToShowFullScreenContent: " + adError.Message);
             _logger.LogError(exception, "");
 
-            // When the ad fails to show, the command still runs, so the user's action goes ahead
-            // without the ad.
+            // The failed ad is dropped, so the next show loads a fresh one. The command still runs,
+            // so the user's action goes ahead without the ad.
+            InterstitialAdManager.InterstitialAd = null;
             _command.Execute();
         }
 

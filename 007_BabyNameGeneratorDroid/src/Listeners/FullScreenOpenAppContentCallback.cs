@@ -61,7 +61,10 @@ namespace BabyNameGenerator.Droid.Listeners
             var exception = new Exception(TAG + ".OnAdFailedToShowFullScreenContent: " + adError.Message);
             _logger.LogError(exception, "");
 
-            // A show failure leaves AppOpenAd and IsShowingAd as they are and fetches no new ad.
+            // The failed ad is dropped and a new one is loaded for next time.
+            AppOpenAdManager.AppOpenAd = null;
+            _appOpenManager.FetchAd();
+
             ContinueEvent?.Invoke(this, EventArgs.Empty);
         }
 

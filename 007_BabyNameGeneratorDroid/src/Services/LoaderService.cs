@@ -33,15 +33,15 @@ namespace BabyNameGenerator.Droid.Services
         {
             try
             {
-                // Checked off the UI thread, then dismissed on it, since dialogs must be touched
-                // on the UI thread.
-                if (dialog != null && dialog.IsShowing)
+                // Checked and dismissed on the UI thread, after any dialog that ShowLoader posted
+                // there, since dialogs must be touched on the UI thread.
+                CrossCurrentActivity.Current.Activity.RunOnUiThread(() =>
                 {
-                    CrossCurrentActivity.Current.Activity.RunOnUiThread(() =>
+                    if (dialog != null && dialog.IsShowing)
                     {
                         dialog.Dismiss();
-                    });
-                }
+                    }
+                });
             }
             catch (Exception ex)
             {

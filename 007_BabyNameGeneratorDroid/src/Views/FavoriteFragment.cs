@@ -91,9 +91,8 @@ namespace BabyNameGenerator.Droid.Views
             set
             {
                 base.UserVisibleHint = value;
-                // Unlike GeneratorFragment this does not check Activity for null, so a call before
-                // attach throws.
-                if (value)
+                // The setter can run before the fragment is attached, when Activity is still null.
+                if (value && Activity != null)
                 {
                     (Activity as MainActivity).SetToolbar(GetTranslation(LanguageKey.FavoriteNames), false);
                     (Activity as MainActivity).bottomNavigation.SelectedItemId = Resource.Id.action_favorites;

@@ -81,12 +81,13 @@ namespace BabyNameGenerator.Droid.Views
 
             debounceCts?.Cancel();
             debounceCts = new CancellationTokenSource();
+            var token = debounceCts.Token;
 
             Task.Run(async () =>
             {
                 try
                 {
-                    await Task.Delay(500, debounceCts.Token);
+                    await Task.Delay(500, token);
                     // The search runs on a thread-pool thread, not on the UI thread.
                     ViewModel.Search(e.NewText);
                 }

@@ -43,7 +43,7 @@ namespace BabyNameGenerator.Droid.Views
             set
             {
                 base.UserVisibleHint = value;
-                if (value)
+                if (value && Activity != null)
                 {
                     (Activity as MainActivity).SetToolbar(GetTranslation(LanguageKey.Settings), false);
                     (Activity as MainActivity).bottomNavigation.SelectedItemId = Resource.Id.action_settings;

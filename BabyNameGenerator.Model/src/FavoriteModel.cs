@@ -5,7 +5,6 @@ using MvvmCross.Plugin.Messenger;
 using MvvmCross.ViewModels;
 using System;
 using System.Drawing;
-using static System.Net.Mime.MediaTypeNames;
 
 namespace BabyNameGenerator.Model
 {

@@ -117,9 +117,9 @@ namespace BabyNameGenerator.Service
 
         public static SortType SelectedSortType 
         {
-            // Stored as JSON text; the default "3" deserializes to the SortType whose numeric
-            // value is 3.
-            get => JsonConvert.DeserializeObject<SortType>(AppSettings.GetValueOrDefault(SORT_TYPE, 3.ToString()));
+            // Stored as JSON text; the default is DateDesc's number, which deserializes to
+            // DateDesc.
+            get => JsonConvert.DeserializeObject<SortType>(AppSettings.GetValueOrDefault(SORT_TYPE, ((int)SortType.DateDesc).ToString()));
             set => AppSettings.AddOrUpdateValue(SORT_TYPE, JsonConvert.SerializeObject(value));
         }
 

@@ -38,7 +38,7 @@ public class PrivacyViewModel(ILoggerFactory logProvider, IMvxNavigationService 
             // is never stored as true without it.
             if (!IsPrivacyPolicyConfirmed)
             {
-                popupService.ShowToast($"{GetTranslation(LanguageKey.ApproveThePrivacyPolicyToContinue)}");
+                popupService.ShowToast(GetTranslation(LanguageKey.ApproveThePrivacyPolicyToContinue));
 
                 return;
             }

@@ -24,7 +24,7 @@ public class FavoriteViewModel : BaseViewModel
     /// is dismissed.
     /// </summary>
     private List<RadioModel> sortOptions;
-    private MvxSubscriptionToken copyMessageToken, removeFromFavoritesMessageToken, addFavoriteMessageToken, removeFavoriteMessageToken;
+    private MvxSubscriptionToken copyMessageToken, removeFromFavoritesMessageToken, addInFavoritesMessageToken, removeInFavoritesMessageToken;
     private string selectedProcess, nameToCopy;
     /// <summary>
     /// Remembers the last removed favourite and its former index so the removal can be undone.
@@ -75,7 +75,7 @@ public class FavoriteViewModel : BaseViewModel
             DeletedFavoriteEvent?.Invoke(this, itemToRemove.Name);
         }, MvxReference.Strong);
 
-        addFavoriteMessageToken = messenger.Subscribe<AddInFavoritesMessage>((AddInFavoritesMessage message) => 
+        addInFavoritesMessageToken = messenger.Subscribe<AddInFavoritesMessage>((AddInFavoritesMessage message) => 
         {
             logger.LogTrace(TAG + ".AddInFavoritesMessage");
             try
@@ -91,7 +91,7 @@ public class FavoriteViewModel : BaseViewModel
             }
         }, MvxReference.Strong);
 
-        removeFavoriteMessageToken = messenger.Subscribe<RemoveInFavoritesMessage>((RemoveInFavoritesMessage message) => 
+        removeInFavoritesMessageToken = messenger.Subscribe<RemoveInFavoritesMessage>((RemoveInFavoritesMessage message) => 
         {
             logger.LogTrace(TAG + ".RemoveInFavoritesMessage");
             try
@@ -117,8 +117,8 @@ public class FavoriteViewModel : BaseViewModel
     {
         messenger.Unsubscribe<CopyMessage>(copyMessageToken);
         messenger.Unsubscribe<RemoveFromFavoritesMessage>(removeFromFavoritesMessageToken);
-        messenger.Unsubscribe<AddInFavoritesMessage>(addFavoriteMessageToken);
-        messenger.Unsubscribe<RemoveInFavoritesMessage>(removeFavoriteMessageToken);
+        messenger.Unsubscribe<AddInFavoritesMessage>(addInFavoritesMessageToken);
+        messenger.Unsubscribe<RemoveInFavoritesMessage>(removeInFavoritesMessageToken);
         base.ViewDestroy(viewFinishing);
     }
 

@@ -155,7 +155,7 @@ public class SelectCountryViewModel(ILoggerFactory logProvider, IMvxNavigationSe
 
         if (selectedCountry == null)
         {
-            ShowToast($"{GetTranslation(LanguageKey.SelectCountryToContinue)}");
+            ShowToast(GetTranslation(LanguageKey.SelectCountryToContinue));
             
             return;
         }

@@ -52,8 +52,7 @@ public class RankingViewModel(ILoggerFactory logProvider, IMvxNavigationService 
                 // Ad rows are skipped. Only the row whose entity id matches the message is
                 // updated. A name outside the shown top 100 finds no row and changes nothing.
                 var rankingModel = Names
-                    .Where(x => x is RankingModel)
-                    .Select(x => x as RankingModel)
+                    .OfType<RankingModel>()
                     .FirstOrDefault(x => x.Entity.Id == message.NameId);
                 
                 if (rankingModel != null)

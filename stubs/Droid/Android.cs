@@ -1,4 +1,4 @@
-// Stand-in for the Android platform types that 007 calls: an app context whose files folder is
+// Stand-in for the Android platform types that Droid calls: an app context whose files folder is
 // a setting on this machine (environment variable BABYNAMES_FILES_DIR), resources read from the
 // app's Resources/ and AndroidManifest.xml beside the program, intents with no other app to take
 // them, a clipboard in memory and a string bundle.

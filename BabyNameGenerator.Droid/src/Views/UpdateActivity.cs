@@ -40,7 +40,7 @@ namespace BabyNameGenerator.Droid.Views
             // whatever the update result was.
             if (requestCode == 1155)
             {
-                Conitinue();
+                Continue();
             }
         }
 
@@ -52,7 +52,7 @@ namespace BabyNameGenerator.Droid.Views
 
             Cheeseknife.Bind(this);
 
-            // The handlers are attached before the update check starts, because Conitinue can
+            // The handlers are attached before the update check starts, because Continue can
             // raise them.
             OnAdLoadedEvent += OnAdLoadedEvent_Handler;
             OnAdFailedToLoadEvent += OnAdFailedToLoadEvent_Handler;
@@ -99,9 +99,9 @@ namespace BabyNameGenerator.Droid.Views
             ViewModel.StartUpdate();
         }
 
-        private void Conitinue()
+        private void Continue()
         {
-            ViewModel.logger?.LogTrace(TAG + ".Conitinue");
+            ViewModel.logger?.LogTrace(TAG + ".Continue");
 
             // On a false result, the code does not wait for the load events. After 2000 ms it
             // shows an ad if one is available, otherwise it calls StartUpdate.
@@ -125,18 +125,18 @@ namespace BabyNameGenerator.Droid.Views
         {
             ViewModel.logger?.LogTrace(TAG + ".OnSuccess");
 
-            var appUpdateInfo2 = appUpdateInfo as AppUpdateInfo;
-            if (appUpdateInfo2 != null)
+            var updateInfo = appUpdateInfo as AppUpdateInfo;
+            if (updateInfo != null)
             {
                 // Only an available update that allows the immediate type starts the update flow.
                 // In every other case the app goes on.
-                if (appUpdateInfo2.UpdateAvailability() == UpdateAvailability.UpdateAvailable && appUpdateInfo2.IsUpdateTypeAllowed(AppUpdateType.Immediate))
+                if (updateInfo.UpdateAvailability() == UpdateAvailability.UpdateAvailable && updateInfo.IsUpdateTypeAllowed(AppUpdateType.Immediate))
                 {
-                    appUpdateManager.StartUpdateFlowForResult(appUpdateInfo2, AppUpdateType.Immediate, this, 1155);
+                    appUpdateManager.StartUpdateFlowForResult(updateInfo, AppUpdateType.Immediate, this, 1155);
                 }
                 else
                 {
-                    Conitinue();
+                    Continue();
                 }
             }
         }
@@ -147,7 +147,7 @@ namespace BabyNameGenerator.Droid.Views
             ViewModel.logger?.LogError(ex, "");
 
             // A failed update check doesn't stop the start.
-            Conitinue();
+            Continue();
         }
     }
 }

@@ -38,20 +38,20 @@ namespace BabyNameGenerator.Droid.Views
             // previous theme.
             AndroidHelper.SetTheme(this);
             base.OnCreate(bundle);
-            (ViewModel as BaseViewModel).analyticsService.LogEvent("OnCreate", "Activity", GetType().Name);
+            BaseViewModel.analyticsService.LogEvent("OnCreate", "Activity", GetType().Name);
             Xamarin.Essentials.Platform.Init(this, bundle);
 		    UpdateLanguage();
         }
 
         protected override void OnDestroy()
         {
-            (ViewModel as BaseViewModel).analyticsService.LogEvent("OnDestroy", "Activity", GetType().Name);
+            BaseViewModel.analyticsService.LogEvent("OnDestroy", "Activity", GetType().Name);
             base.OnDestroy();
         }
 
         public override bool OnOptionsItemSelected(IMenuItem item)
         {
-            int itemId = (int)item.ItemId;
+            int itemId = item.ItemId;
 
             if (itemId == Android.Resource.Id.Home)
             {

@@ -64,7 +64,7 @@ namespace BabyNameGenerator.Droid.Views
                 cardStackView = view.FindViewById<CardStackView>(Resource.Id.cardStackView);
                 SetupCardStackView();
                 ViewModel.BackEvent += BackEvent_Handler;
-                ViewModel.SwipeEvent += NextEvent_Handler;
+                ViewModel.SwipeEvent += SwipeEvent_Handler;
                 ViewModel.SetRateEvent += SetRateEvent_Handler;
                 ViewModel.UpdateAdapterEvent += UpdateAdapterEvent_Handler;
                 ViewModel.ShowAdEvent += ShowAdEvent_Handler;
@@ -114,7 +114,7 @@ namespace BabyNameGenerator.Droid.Views
             // These handlers are only added in card mode; removing handlers that were never added
             // has no effect.
             ViewModel.BackEvent -= BackEvent_Handler;
-            ViewModel.SwipeEvent -= NextEvent_Handler;
+            ViewModel.SwipeEvent -= SwipeEvent_Handler;
             ViewModel.SetRateEvent -= SetRateEvent_Handler;
             ViewModel.UpdateAdapterEvent -= UpdateAdapterEvent_Handler;
             ViewModel.ShowAdEvent -= ShowAdEvent_Handler;
@@ -123,7 +123,7 @@ namespace BabyNameGenerator.Droid.Views
             base.OnDestroyView();
         }
 
-        private void NextEvent_Handler(object sender, EventArgs e)
+        private void SwipeEvent_Handler(object sender, EventArgs e)
         {
             cardStackView.Swipe();
         }

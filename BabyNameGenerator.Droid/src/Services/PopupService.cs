@@ -182,9 +182,9 @@ namespace BabyNameGenerator.Droid.Services
                 if (positiveButton != null)
                     positiveButton.SetTextColor(ColorStateList.ValueOf(new Android.Graphics.Color(ContextCompat.GetColor(CrossCurrentActivity.Current.Activity, Resource.Color.colorPrimary))));
 
-                var negativeBlankButton = _popup.GetButton((int)DialogButtonType.Negative);
-                if (negativeBlankButton != null)
-                    negativeBlankButton.SetTextColor(ColorStateList.ValueOf(new Android.Graphics.Color(ContextCompat.GetColor(CrossCurrentActivity.Current.Activity, Resource.Color.secondaryColor))));
+                var negativeButton = _popup.GetButton((int)DialogButtonType.Negative);
+                if (negativeButton != null)
+                    negativeButton.SetTextColor(ColorStateList.ValueOf(new Android.Graphics.Color(ContextCompat.GetColor(CrossCurrentActivity.Current.Activity, Resource.Color.secondaryColor))));
             }
         }
     }

@@ -165,11 +165,11 @@ namespace BabyNameGenerator.Droid.Views
             cardStackView.Rewind();
         }
 
-        private void UpdateFavoriteIconColorEvent_Handler(object sender, bool e)
+        private void UpdateFavoriteIconColorEvent_Handler(object sender, bool isFavorite)
         {
             // A favourite is tinted red (204, 0, 0); otherwise the view model's default colour is
             // used.
-            Color color = (e ? System.Drawing.Color.FromArgb(204, 0, 0).ToNativeColor() : ViewModel.defaultColor.ToNativeColor());
+            Color color = (isFavorite ? System.Drawing.Color.FromArgb(204, 0, 0).ToNativeColor() : ViewModel.defaultColor.ToNativeColor());
 
             if ((int)Build.VERSION.SdkInt >= 29)
             {
@@ -190,21 +190,21 @@ namespace BabyNameGenerator.Droid.Views
                 _viewModel = viewModel;
             }
 
-            public void OnCardAppeared(View p0, int p1)
+            public void OnCardAppeared(View view, int position)
             {
-                // p1 is the index of the card now on top and must be within Results.
-                _viewModel.OnCardAppeared(p1);
+                // position is the index of the card now on top and must be within Results.
+                _viewModel.OnCardAppeared(position);
             }
 
             public void OnCardCanceled()
             {
             }
 
-            public void OnCardDisappeared(View p0, int p1)
+            public void OnCardDisappeared(View view, int position)
             {
             }
 
-            public void OnCardDragging(Direction p0, float p1)
+            public void OnCardDragging(Direction direction, float ratio)
             {
             }
 
@@ -212,7 +212,7 @@ namespace BabyNameGenerator.Droid.Views
             {
             }
 
-            public void OnCardSwiped(Direction p0)
+            public void OnCardSwiped(Direction direction)
             {
                 // Loads more names when five cards remain; equality means this fires only if a
                 // swipe lands exactly on that position.

@@ -65,9 +65,9 @@ namespace BabyNameGenerator.Droid.Views
                 searchView.MaxWidth = int.MaxValue;
                 searchView.QueryTextChange += SearchView_QueryTextChange;
             }
-            catch (Exception c)
+            catch (Exception ex)
             {
-                ViewModel.logger?.LogError(c, "");
+                ViewModel.logger?.LogError(ex, "");
             }
         }
 
